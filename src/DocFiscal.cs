@@ -363,7 +363,7 @@ namespace Caixa5
                     System.IO.File.WriteAllLines(string.Format("{0}\\PonteiroCFe.txt", AppDomain.CurrentDomain.BaseDirectory), linhaSat);
 
                     //GRAVA XML DO CUPOM NA TABELA NE 
-                    base64 = Geral.Extras.Criptografia.Base64ToString(XML_CFe);
+                    base64 = Geral.Criptografia.Base64ToString(XML_CFe);
 
                     wsCaixa.RetornoErro grava = new wsCaixa.RetornoErro();
                     // If the database write fails, the receipt already issued by the SAT is first
@@ -401,7 +401,7 @@ namespace Caixa5
                         MAC = retConectSat.Split('|')[9].ToString();
                         QrCode = retConectSat.Split('|')[11].ToString();
 
-                        buffer = Geral.Extras.Criptografia.Base64ToString(XML_CFe);
+                        buffer = Geral.Criptografia.Base64ToString(XML_CFe);
                         if (!item.GravaXmlSATAvulso(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), XML_CFe, chaveConsulta, numeroCFe, MAC, QrCode, buffer, numeroSessao.ToString(), "C", SetupCaixa.VG_IDSAT.ToString()))
                         {
                             //GRAVA XML DO CUPOM FISCAL

@@ -63,7 +63,7 @@ namespace Caixa5
             lstFuncoesTef.HorizontalScrollbar = false;
             DefineCores();
 
-            Caixa5.Geral.Extras.Mascaras.AplicarEventos(txtValorMonetario);
+            Caixa5.Geral.Mascaras.AplicarEventos(txtValorMonetario);
         }
 
         private void txtPWD_KeyDown(object sender, KeyEventArgs e)

@@ -164,7 +164,7 @@ namespace Caixa5
                 System.IO.File.WriteAllLines(string.Format(@"{0}\{1}\{2}",
                 System.AppDomain.CurrentDomain.BaseDirectory, @"PDF", nomearq), strArquivo);
 
-                Caixa5.Geral.Extras.Impressao impressao = new Caixa5.Geral.Extras.Impressao();
+                Caixa5.Geral.Impressao impressao = new Caixa5.Geral.Impressao();
                 impressao.ImprimeComprovante(string.Format(@"{0}\{1}\{2}",
                 System.AppDomain.CurrentDomain.BaseDirectory, @"PDF", nomearq));
 

@@ -6,6 +6,7 @@ using Caixa5.wsPitzi;
 using Caixa5.Geral.Extras;
 using Caixa5.wsCaixa;
 using Caixa5.Geral;
+using FormasPagamento = Caixa5.Geral.FormasPagamento;
 
 namespace Caixa5
 {

@@ -639,8 +639,8 @@ namespace Caixa5.Geral
         public wsCaixa.SegurancaClientes AutenticacaoWs()
         {
             wsCaixa.SegurancaClientes confAutenticacao = new wsCaixa.SegurancaClientes();
-            confAutenticacao.Usuario = "<USUARIO_WS>";
-            confAutenticacao.Senha = "<SENHA_WS>";
+            confAutenticacao.usuario = "<USUARIO_WS>";
+            confAutenticacao.senha = "<SENHA_WS>";
 
             return confAutenticacao;
         }

@@ -75,7 +75,7 @@ namespace Caixa5.wsCaixa
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public byte[] ConsultaNSU_VFPeResult;
+        public System.Data.DataTable ConsultaNSU_VFPeResult;
     }
     
     /// <remarks/>
@@ -427,6 +427,7 @@ namespace Caixa5.wsCaixa
 
 namespace Caixa5.wsCaixa {
     
+#if false // declarado completo em wsDadosCaixaSoap.2.cs
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws.example", ConfigurationName="wsCaixa.wsDadosCaixaSoap")]
@@ -523,14 +524,13 @@ namespace Caixa5.wsCaixa {
         System.Threading.Tasks.Task<InformacoesReducaoZResponse> InformacoesReducaoZAsync(InformacoesReducaoZRequest request);
     }
     
+#endif
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public interface wsDadosCaixaSoapChannel : Caixa5.wsCaixa.wsDadosCaixaSoap, System.ServiceModel.IClientChannel {
     }
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class wsDadosCaixaSoapClient : System.ServiceModel.ClientBase<Caixa5.wsCaixa.wsDadosCaixaSoap>, Caixa5.wsCaixa.wsDadosCaixaSoap {
         
         /// <remarks/>

@@ -1,6 +1,4 @@
 namespace Caixa5.wsCaixa {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class wsDadosCaixaSoapClient : System.ServiceModel.ClientBase<wsDadosCaixaSoap>, wsDadosCaixaSoap {
         public System.Threading.Tasks.Task<ConsultaVouchersCPFResponse> ConsultaVouchersCPFAsync(SegurancaClientes SegurancaClientes, string stDatabase, int tbFiliais_Id, int? configId, string cpf, bool nfRemessa, bool registroAuto) {
             ConsultaVouchersCPFRequest inValue = new ConsultaVouchersCPFRequest();
