@@ -13,6 +13,7 @@ using Caixa5.Geral.Extras;
 using System.Xml;
 using Caixa5;
 using Caixa5.wsCaixa;
+using FormasPagamento = Caixa5.Geral.FormasPagamento;
 
 namespace Caixa5
 {

@@ -1,6 +1,7 @@
 using Caixa5.Geral;
 using Caixa5.Geral.Extras;
 using Caixa5.wsCaixa;
+using FormasPagamento = Caixa5.Geral.FormasPagamento;
 using System;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
