@@ -948,6 +948,19 @@ namespace Caixa5.wsCaixa
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class Transacao : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string qrCodeField;
+        
+        /// <remarks/>
+        public string QrCode {
+            get {
+                return this.qrCodeField;
+            }
+            set {
+                this.qrCodeField = value;
+                this.RaisePropertyChanged("QrCode");
+            }
+        }
+        
         private string orderIdField;
         
         private string statusField;
@@ -1444,6 +1457,19 @@ namespace Caixa5.wsCaixa
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class Cliente : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string nomeField;
+        
+        /// <remarks/>
+        public string Nome {
+            get {
+                return this.nomeField;
+            }
+            set {
+                this.nomeField = value;
+                this.RaisePropertyChanged("Nome");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1461,6 +1487,155 @@ namespace Caixa5.wsCaixa
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class Comanda : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private long idField;
+        
+        private string numeroField;
+        
+        private int idVendedorField;
+        
+        private string cpfClienteField;
+        
+        private string nomeClienteField;
+        
+        private ItemComanda[] itensField;
+        
+        /// <remarks/>
+        public long Id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+                this.RaisePropertyChanged("Id");
+            }
+        }
+        
+        /// <remarks/>
+        public string Numero {
+            get {
+                return this.numeroField;
+            }
+            set {
+                this.numeroField = value;
+                this.RaisePropertyChanged("Numero");
+            }
+        }
+        
+        /// <remarks/>
+        public int IdVendedor {
+            get {
+                return this.idVendedorField;
+            }
+            set {
+                this.idVendedorField = value;
+                this.RaisePropertyChanged("IdVendedor");
+            }
+        }
+        
+        /// <remarks/>
+        public string CpfCliente {
+            get {
+                return this.cpfClienteField;
+            }
+            set {
+                this.cpfClienteField = value;
+                this.RaisePropertyChanged("CpfCliente");
+            }
+        }
+        
+        /// <remarks/>
+        public string NomeCliente {
+            get {
+                return this.nomeClienteField;
+            }
+            set {
+                this.nomeClienteField = value;
+                this.RaisePropertyChanged("NomeCliente");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute(IsNullable=false)]
+        public ItemComanda[] Itens {
+            get {
+                return this.itensField;
+            }
+            set {
+                this.itensField = value;
+                this.RaisePropertyChanged("Itens");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class ItemComanda : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string referenciaField;
+        
+        private string descricaoField;
+        
+        private int quantidadeField;
+        
+        private double valorField;
+        
+        /// <remarks/>
+        public string Referencia {
+            get {
+                return this.referenciaField;
+            }
+            set {
+                this.referenciaField = value;
+                this.RaisePropertyChanged("Referencia");
+            }
+        }
+        
+        /// <remarks/>
+        public string Descricao {
+            get {
+                return this.descricaoField;
+            }
+            set {
+                this.descricaoField = value;
+                this.RaisePropertyChanged("Descricao");
+            }
+        }
+        
+        /// <remarks/>
+        public int Quantidade {
+            get {
+                return this.quantidadeField;
+            }
+            set {
+                this.quantidadeField = value;
+                this.RaisePropertyChanged("Quantidade");
+            }
+        }
+        
+        /// <remarks/>
+        public double Valor {
+            get {
+                return this.valorField;
+            }
+            set {
+                this.valorField = value;
+                this.RaisePropertyChanged("Valor");
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
@@ -1533,6 +1708,45 @@ namespace Caixa5.wsCaixa
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class RetornoTesteCancelamento : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private bool permiteCancelamentoField;
+        
+        private string mensagemField;
+        
+        private bool cancelaCupomFiscalField;
+        
+        /// <remarks/>
+        public bool PermiteCancelamento {
+            get {
+                return this.permiteCancelamentoField;
+            }
+            set {
+                this.permiteCancelamentoField = value;
+                this.RaisePropertyChanged("PermiteCancelamento");
+            }
+        }
+        
+        /// <remarks/>
+        public string Mensagem {
+            get {
+                return this.mensagemField;
+            }
+            set {
+                this.mensagemField = value;
+                this.RaisePropertyChanged("Mensagem");
+            }
+        }
+        
+        /// <remarks/>
+        public bool CancelaCupomFiscal {
+            get {
+                return this.cancelaCupomFiscalField;
+            }
+            set {
+                this.cancelaCupomFiscalField = value;
+                this.RaisePropertyChanged("CancelaCupomFiscal");
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
