@@ -1480,6 +1480,97 @@ namespace Caixa5.wsCaixa
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class NCC : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string numeroField;
+        
+        private string pedidoField;
+        
+        private string cPFField;
+        
+        private string clienteField;
+        
+        private double valorField;
+        
+        private System.DateTime dataEmissaoField;
+        
+        private string situacaoField;
+        
+        /// <remarks/>
+        public string Numero {
+            get {
+                return this.numeroField;
+            }
+            set {
+                this.numeroField = value;
+                this.RaisePropertyChanged("Numero");
+            }
+        }
+        
+        /// <remarks/>
+        public string Pedido {
+            get {
+                return this.pedidoField;
+            }
+            set {
+                this.pedidoField = value;
+                this.RaisePropertyChanged("Pedido");
+            }
+        }
+        
+        /// <remarks/>
+        public string CPF {
+            get {
+                return this.cPFField;
+            }
+            set {
+                this.cPFField = value;
+                this.RaisePropertyChanged("CPF");
+            }
+        }
+        
+        /// <remarks/>
+        public string Cliente {
+            get {
+                return this.clienteField;
+            }
+            set {
+                this.clienteField = value;
+                this.RaisePropertyChanged("Cliente");
+            }
+        }
+        
+        /// <remarks/>
+        public double Valor {
+            get {
+                return this.valorField;
+            }
+            set {
+                this.valorField = value;
+                this.RaisePropertyChanged("Valor");
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime DataEmissao {
+            get {
+                return this.dataEmissaoField;
+            }
+            set {
+                this.dataEmissaoField = value;
+                this.RaisePropertyChanged("DataEmissao");
+            }
+        }
+        
+        /// <remarks/>
+        public string Situacao {
+            get {
+                return this.situacaoField;
+            }
+            set {
+                this.situacaoField = value;
+                this.RaisePropertyChanged("Situacao");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1498,6 +1589,32 @@ namespace Caixa5.wsCaixa
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class FechamentoCaixa : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string formaPagamentoField;
+        
+        private double valorField;
+        
+        /// <remarks/>
+        public string FormaPagamento {
+            get {
+                return this.formaPagamentoField;
+            }
+            set {
+                this.formaPagamentoField = value;
+                this.RaisePropertyChanged("FormaPagamento");
+            }
+        }
+        
+        /// <remarks/>
+        public double Valor {
+            get {
+                return this.valorField;
+            }
+            set {
+                this.valorField = value;
+                this.RaisePropertyChanged("Valor");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1515,6 +1632,84 @@ namespace Caixa5.wsCaixa
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class RegistrosManuais : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int idMovimentoField;
+        
+        private int idCaixaField;
+        
+        private string operacaoField;
+        
+        private double valorField;
+        
+        private string historicoField;
+        
+        private System.DateTime dataMovimentoField;
+        
+        /// <remarks/>
+        public int IdMovimento {
+            get {
+                return this.idMovimentoField;
+            }
+            set {
+                this.idMovimentoField = value;
+                this.RaisePropertyChanged("IdMovimento");
+            }
+        }
+        
+        /// <remarks/>
+        public int IdCaixa {
+            get {
+                return this.idCaixaField;
+            }
+            set {
+                this.idCaixaField = value;
+                this.RaisePropertyChanged("IdCaixa");
+            }
+        }
+        
+        /// <remarks/>
+        public string Operacao {
+            get {
+                return this.operacaoField;
+            }
+            set {
+                this.operacaoField = value;
+                this.RaisePropertyChanged("Operacao");
+            }
+        }
+        
+        /// <remarks/>
+        public double Valor {
+            get {
+                return this.valorField;
+            }
+            set {
+                this.valorField = value;
+                this.RaisePropertyChanged("Valor");
+            }
+        }
+        
+        /// <remarks/>
+        public string Historico {
+            get {
+                return this.historicoField;
+            }
+            set {
+                this.historicoField = value;
+                this.RaisePropertyChanged("Historico");
+            }
+        }
+        
+        /// <remarks/>
+        public System.DateTime DataMovimento {
+            get {
+                return this.dataMovimentoField;
+            }
+            set {
+                this.dataMovimentoField = value;
+                this.RaisePropertyChanged("DataMovimento");
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
