@@ -11,7 +11,7 @@ namespace BackOffice
     {
         public class Movimento
         {
-            public int Id, IdFilial, IdUsuario, IdEcf;
+            public int Id, IdFilial, IdUsuario;
             public DateTime Data;
             public double SaldoInicial, Saldo;
             public bool Aberto = true;
@@ -42,7 +42,7 @@ namespace BackOffice
             var anterior = Movimentos.LastOrDefault(m => m.IdFilial == idFilial && m.IdUsuario == idUsuario);
             var novo = new Movimento
             {
-                Id = Movimentos.Count + 1, IdFilial = idFilial, IdUsuario = idUsuario, IdEcf = idEcf,
+                Id = Movimentos.Count + 1, IdFilial = idFilial, IdUsuario = idUsuario,
                 Data = DateTime.Today, SaldoInicial = anterior?.Saldo ?? 0,
             };
             novo.Saldo = novo.SaldoInicial;

@@ -1,6 +1,8 @@
 // Part of the stand-in for the program's back office: the pre-sale orders (seed tables pedido and
 // pedidoItem), their receipt by the caixa, their fiscal documents (coupon or invoice) and the
-// coupon data the program prints on the fiscal printer.
+// coupon data the program prints on the fiscal printer. A received order is a PedidoRecebido in
+// Recebidos (an operation that receives orders adds it there); its payments are what the TEF,
+// invoice and SAT operations read.
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -85,7 +85,8 @@ namespace BackOffice
                 string texto;
                 try
                 {
-                    texto = Envelope(w => Resposta(w, Servicos[pedido.Url.AbsolutePath], operacao, Executa(operacao, new Requisicao(envelope))));
+                    string espaco = Servicos.TryGetValue(pedido.Url.AbsolutePath, out string nome) ? nome : throw new Falha("Serviço desconhecido: " + pedido.Url.AbsolutePath);
+                    texto = Envelope(w => Resposta(w, espaco, operacao, Executa(operacao, new Requisicao(envelope))));
                     Console.WriteLine(operacao);
                 }
                 catch (Exception e)

@@ -21,6 +21,7 @@ namespace Caixa5.Tests
         const string Base = "LOJATESTE";
         readonly wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
         readonly SegurancaClientes auth = new AutenticacaoWsCaixa().AutenticacaoWs();
+        static readonly IFormatProvider Pt = new System.Globalization.CultureInfo("pt-BR");
 
         /// <summary>The XmlNode answer as the program keeps it: saved as a file, read as a DataSet.</summary>
         static DataSet ComoArquivo(XmlNode resposta, out XmlDocument documento)
@@ -109,8 +110,6 @@ namespace Caixa5.Tests
             Assert.Equal(2 * Convert.ToDecimal(item["Valor"], Pt) - Convert.ToDecimal(item["ValorDesconto"], Pt),
                 Convert.ToDecimal(pagamento["ValorFormaPagamento"], Pt));
         }
-
-        static readonly IFormatProvider Pt = new System.Globalization.CultureInfo("pt-BR");
 
         static void PreparaPix()
         {
