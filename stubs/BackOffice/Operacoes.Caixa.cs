@@ -15,9 +15,11 @@ namespace BackOffice
             public DateTime Data;
             public double SaldoInicial, Saldo;
             public bool Aberto = true;
-            public List<(string Operacao, decimal Valor, string Documento, string Historico)> Registros =
-                new List<(string, decimal, string, string)>();
+            public List<(int Id, string Operacao, decimal Valor, string Documento, string Historico, DateTime Data)> Registros =
+                new List<(int, string, decimal, string, string, DateTime)>();
         }
+
+        static int ultimoRegistro;
 
         public static readonly List<Movimento> Movimentos = new List<Movimento>();
 
@@ -68,7 +70,7 @@ namespace BackOffice
             var movimento = MovimentoAberto(r.Inteiro("idFilial"), r.Inteiro("idCaixaOperador"));
             if (movimento == null)
                 return new RetornoErro { stErro = "03", stMensagemRetorno = "O movimento de caixa do operador não está aberto." };
-            movimento.Registros.Add((operacao, valor, r.Texto("stDocumento"), r.Texto("stHistorico")));
+            movimento.Registros.Add((++ultimoRegistro, operacao, valor, r.Texto("stDocumento"), r.Texto("stHistorico"), DateTime.Now));
             movimento.Saldo += (double)(operacao == "SP" ? valor : -valor);
             return new RetornoErro { stErro = "00", stMensagemRetorno = "Registro gravado com sucesso." };
         }
