@@ -115,6 +115,17 @@ int comum_acrescenta(const char *caminho, const char *texto)
     return fclose(f) == 0 ? 0 : -1;
 }
 
+int comum_imprime(const char *sufixo, const char *texto)
+{
+    char caminho[4096];
+    comum_ao_lado(caminho, sizeof caminho, sufixo);
+    if (comum_acrescenta(caminho, texto) != 0)
+        return 0;
+    if (*texto && texto[strlen(texto) - 1] != '\n')
+        comum_acrescenta(caminho, "\n");
+    return 1;
+}
+
 /* ---- MD5 (RFC 1321) ---------------------------------------------------------------------- */
 
 static const uint32_t md5_k[64] = {
@@ -284,6 +295,20 @@ struct tm comum_agora(void)
     struct tm agora;
     localtime_r(&t, &agora);
     return agora;
+}
+
+long long comum_carimbo(void)
+{
+    struct tm t = comum_agora();
+    return ((long long)(t.tm_year + 1900) * 10000 + (t.tm_mon + 1) * 100 + t.tm_mday) * 1000000LL +
+           t.tm_hour * 10000 + t.tm_min * 100 + t.tm_sec;
+}
+
+void comum_data_hora(char saida[32])
+{
+    struct tm t = comum_agora();
+    snprintf(saida, 32, "%02d/%02d/%04d %02d:%02d:%02d", t.tm_mday, t.tm_mon + 1, t.tm_year + 1900, t.tm_hour, t.tm_min,
+             t.tm_sec);
 }
 
 int comum_hoje(void)

@@ -31,6 +31,8 @@ void comum_solta(int fd);
 char *comum_le_arquivo(const char *caminho, size_t *tamanho);
 /* Appends text to a file; returns 0 on success. */
 int comum_acrescenta(const char *caminho, const char *texto);
+/* Prints: appends text, ended by a line break, to "<library><sufixo>"; 1 printed, 0 not. */
+int comum_imprime(const char *sufixo, const char *texto);
 
 /* MD5 of a buffer as 32 upper-case hex digits. */
 void comum_md5_hex(const unsigned char *dados, size_t tamanho, char saida[33]);
@@ -48,6 +50,10 @@ void comum_moeda(long long centavos, char separador, char *saida, size_t tamanho
 
 /* Current local time. */
 struct tm comum_agora(void);
+/* Current local time as the number yyyyMMddHHmmss. */
+long long comum_carimbo(void);
+/* Current local time as "dd/MM/yyyy HH:mm:ss". */
+void comum_data_hora(char saida[32]);
 /* Date as yyyymmdd from "dd/MM/yyyy" (or "dd/MM/yy", "ddMMyyyy"); 0 if invalid. */
 int comum_data(const char *texto);
 /* yyyymmdd as "dd/MM/yyyy". */

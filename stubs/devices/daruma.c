@@ -19,6 +19,7 @@
 
 #include <ctype.h>
 #include <stdarg.h>
+#include <stddef.h>
 #include <stdlib.h>
 #include <string.h>
 
@@ -78,51 +79,43 @@ typedef struct {
     FILE *fita;
 } Sessao;
 
-static long long campo(const char *texto, const char *nome)
-{
-    char chave[64];
-    const char *p;
-    snprintf(chave, sizeof chave, "\n%s=", nome);
-    p = strstr(texto, chave);
-    return p ? atoll(p + strlen(chave)) : 0;
-}
+/* The state file: one "NAME=value" line per field, then one "Z=..." line per Z reduction. */
+#define CAMPO(nome, membro) {nome, offsetof(Estado, membro), sizeof(((Estado *)0)->membro)}
+static const struct {
+    const char *nome;
+    size_t deslocamento, tamanho; /* an int or a long long of Estado */
+} campos[] = {
+    CAMPO("COO", coo), CAMPO("CCF", ccf), CAMPO("GNF", gnf), CAMPO("GRG", grg), CAMPO("CDC", cdc), CAMPO("CRO", cro),
+    CAMPO("CRZ", crz), CAMPO("GT", gt), CAMPO("VENDABRUTA", venda_bruta), CAMPO("CANCELAMENTOS", cancelamentos),
+    CAMPO("DESCONTOS", descontos), CAMPO("ACRESCIMOS", acrescimos), CAMPO("SANGRIAS", sangrias),
+    CAMPO("SUPRIMENTOS", suprimentos), CAMPO("MOVIMENTO", movimento), CAMPO("ULTIMOMOVIMENTO", ultimo_movimento),
+    CAMPO("DOCUMENTO", documento), CAMPO("ITENS", itens), CAMPO("BRUTO", bruto), CAMPO("DESCONTO", desconto),
+    CAMPO("ACRESCIMO", acrescimo), CAMPO("SUBTOTAL", subtotal), CAMPO("TOTAL", total), CAMPO("PAGO", pago),
+    CAMPO("ULTIMOCUPOM", ultimo_cupom), CAMPO("ULTIMOCANCELAVEL", ultimo_cancelavel), CAMPO("ULTIMOBRUTO", ultimo_bruto),
+    CAMPO("ULTIMODESCONTO", ultimo_desconto), CAMPO("ULTIMOACRESCIMO", ultimo_acrescimo),
+    CAMPO("ULTIMOTOTAL", ultimo_total),
+};
+#define NCAMPOS (sizeof campos / sizeof campos[0])
 
 static void carrega(Estado *e, const char *texto)
 {
     const char *p;
+    char chave[64];
     char *copia = malloc(strlen(texto) + 2);
+    size_t i;
     sprintf(copia, "\n%s", texto);
     memset(e, 0, sizeof *e);
-    e->coo = (int)campo(copia, "COO");
-    e->ccf = (int)campo(copia, "CCF");
-    e->gnf = (int)campo(copia, "GNF");
-    e->grg = (int)campo(copia, "GRG");
-    e->cdc = (int)campo(copia, "CDC");
-    e->cro = strstr(copia, "\nCRO=") ? (int)campo(copia, "CRO") : 1; /* a new printer: first intervention */
-    e->crz = (int)campo(copia, "CRZ");
-    e->gt = campo(copia, "GT");
-    e->venda_bruta = campo(copia, "VENDABRUTA");
-    e->cancelamentos = campo(copia, "CANCELAMENTOS");
-    e->descontos = campo(copia, "DESCONTOS");
-    e->acrescimos = campo(copia, "ACRESCIMOS");
-    e->sangrias = campo(copia, "SANGRIAS");
-    e->suprimentos = campo(copia, "SUPRIMENTOS");
-    e->movimento = (int)campo(copia, "MOVIMENTO");
-    e->ultimo_movimento = (int)campo(copia, "ULTIMOMOVIMENTO");
-    e->documento = (int)campo(copia, "DOCUMENTO");
-    e->itens = (int)campo(copia, "ITENS");
-    e->bruto = campo(copia, "BRUTO");
-    e->desconto = campo(copia, "DESCONTO");
-    e->acrescimo = campo(copia, "ACRESCIMO");
-    e->subtotal = campo(copia, "SUBTOTAL");
-    e->total = campo(copia, "TOTAL");
-    e->pago = campo(copia, "PAGO");
-    e->ultimo_cupom = (int)campo(copia, "ULTIMOCUPOM");
-    e->ultimo_cancelavel = (int)campo(copia, "ULTIMOCANCELAVEL");
-    e->ultimo_bruto = campo(copia, "ULTIMOBRUTO");
-    e->ultimo_desconto = campo(copia, "ULTIMODESCONTO");
-    e->ultimo_acrescimo = campo(copia, "ULTIMOACRESCIMO");
-    e->ultimo_total = campo(copia, "ULTIMOTOTAL");
+    e->cro = 1; /* a new printer: its first intervention */
+    for (i = 0; i < NCAMPOS; i++) {
+        char *membro = (char *)e + campos[i].deslocamento;
+        snprintf(chave, sizeof chave, "\n%s=", campos[i].nome);
+        if (!(p = strstr(copia, chave)))
+            continue;
+        if (campos[i].tamanho == sizeof(int))
+            *(int *)membro = atoi(p + strlen(chave));
+        else
+            *(long long *)membro = atoll(p + strlen(chave));
+    }
     for (p = strstr(copia, "\nZ="); p && e->nz < MAX_Z; p = strstr(p + 1, "\nZ=")) {
         Reducao *z = &e->z[e->nz];
         if (sscanf(p + 3, "%d;%d;%d;%d;%lld;%lld;%lld;%lld;%lld;%lld", &z->crz, &z->coo, &z->cro, &z->movimento,
@@ -135,21 +128,16 @@ static void carrega(Estado *e, const char *texto)
 static char *serializa(const Estado *e)
 {
     char *texto = NULL;
-    size_t tamanho = 0;
+    size_t tamanho = 0, i;
     FILE *f = open_memstream(&texto, &tamanho);
-    int i;
-    fprintf(f, "COO=%d\nCCF=%d\nGNF=%d\nGRG=%d\nCDC=%d\nCRO=%d\nCRZ=%d\nGT=%lld\n", e->coo, e->ccf, e->gnf, e->grg,
-            e->cdc, e->cro, e->crz, e->gt);
-    fprintf(f, "VENDABRUTA=%lld\nCANCELAMENTOS=%lld\nDESCONTOS=%lld\nACRESCIMOS=%lld\nSANGRIAS=%lld\nSUPRIMENTOS=%lld\n",
-            e->venda_bruta, e->cancelamentos, e->descontos, e->acrescimos, e->sangrias, e->suprimentos);
-    fprintf(f, "MOVIMENTO=%d\nULTIMOMOVIMENTO=%d\n", e->movimento, e->ultimo_movimento);
-    fprintf(f, "DOCUMENTO=%d\nITENS=%d\nBRUTO=%lld\nDESCONTO=%lld\nACRESCIMO=%lld\nSUBTOTAL=%lld\nTOTAL=%lld\nPAGO=%lld\n",
-            e->documento, e->itens, e->bruto, e->desconto, e->acrescimo, e->subtotal, e->total, e->pago);
-    fprintf(f, "ULTIMOCUPOM=%d\nULTIMOCANCELAVEL=%d\nULTIMOBRUTO=%lld\nULTIMODESCONTO=%lld\nULTIMOACRESCIMO=%lld\nULTIMOTOTAL=%lld\n",
-            e->ultimo_cupom, e->ultimo_cancelavel, e->ultimo_bruto, e->ultimo_desconto, e->ultimo_acrescimo,
-            e->ultimo_total);
-    for (i = 0; i < e->nz; i++) {
-        const Reducao *z = &e->z[i];
+    int j;
+    for (i = 0; i < NCAMPOS; i++) {
+        const char *membro = (const char *)e + campos[i].deslocamento;
+        fprintf(f, "%s=%lld\n", campos[i].nome,
+                campos[i].tamanho == sizeof(int) ? (long long)*(const int *)membro : *(const long long *)membro);
+    }
+    for (j = 0; j < e->nz; j++) {
+        const Reducao *z = &e->z[j];
         fprintf(f, "Z=%d;%d;%d;%d;%lld;%lld;%lld;%lld;%lld;%lld\n", z->crz, z->coo, z->cro, z->movimento, z->emissao,
                 z->gt, z->venda_bruta, z->cancelamentos, z->descontos, z->acrescimos);
     }
@@ -199,19 +187,6 @@ static int fecha(Sessao *s, int codigo)
 
 /* ---- printing ----------------------------------------------------------------------------- */
 
-static void data_hora(char saida[32])
-{
-    struct tm t = comum_agora();
-    snprintf(saida, 32, "%02d/%02d/%04d %02d:%02d:%02d", t.tm_mday, t.tm_mon + 1, t.tm_year + 1900, t.tm_hour,
-             t.tm_min, t.tm_sec);
-}
-
-static long long carimbo(void)
-{
-    struct tm t = comum_agora();
-    return (long long)comum_hoje() * 1000000LL + t.tm_hour * 10000 + t.tm_min * 100 + t.tm_sec;
-}
-
 static const char *reais(long long centavos)
 {
     static char buffers[8][32];
@@ -249,7 +224,7 @@ static void novo_documento(Sessao *s, const char *titulo, int abre_movimento)
     s->e.coo++;
     if (abre_movimento && !s->e.movimento)
         s->e.movimento = comum_hoje();
-    data_hora(agora);
+    comum_data_hora(agora);
     fputs(SEPARADOR, s->fita);
     fprintf(s->fita, "%s%*sCOO:%06d\n", agora, LARGURA - 19 - 10, "", s->e.coo);
     fprintf(s->fita, "ECF-IF DARUMA (STAND-IN)    %s\n", NUMERO_SERIE);
@@ -338,7 +313,7 @@ EXPORTA int rInformacao_ECF_Daruma(const char *indice, char *valor)
     else if (!strcmp(indice, "NUMSERIE"))
         snprintf(resposta, sizeof resposta, "%s", NUMERO_SERIE);
     else if (!strcmp(indice, "DATAHORA"))
-        data_hora(resposta);
+        comum_data_hora(resposta);
     else if (!strcmp(indice, "DATAMOVIMENTO"))
         comum_data_texto(s->e.movimento ? s->e.movimento : s->e.ultimo_movimento ? s->e.ultimo_movimento : comum_hoje(), resposta);
     else if (!strcmp(indice, "CUPOMABERTO"))
@@ -753,7 +728,7 @@ EXPORTA int iReducaoZ_ECF_Daruma(const char *data, const char *hora)
     z->coo = s->e.coo;
     z->cro = s->e.cro;
     z->movimento = s->e.movimento;
-    z->emissao = carimbo();
+    z->emissao = comum_carimbo();
     z->gt = s->e.gt;
     z->venda_bruta = s->e.venda_bruta;
     z->cancelamentos = s->e.cancelamentos;
@@ -798,7 +773,7 @@ static int no_intervalo(const Intervalo *i, const Reducao *z)
 static void cabecalho_arquivo(FILE *f, const char *titulo)
 {
     char agora[32];
-    data_hora(agora);
+    comum_data_hora(agora);
     fprintf(f, "%s\nECF-IF DARUMA (STAND-IN) NS: %s\nGERADO EM: %s\n", titulo, NUMERO_SERIE, agora);
 }
 
@@ -1037,22 +1012,9 @@ EXPORTA int rCalcularMD5_ECF_Daruma(const char *arquivo, char *md5, char *erro)
 
 /* ---- DUAL non-fiscal printer -------------------------------------------------------------- */
 
-static int imprime_dual(const char *texto)
-{
-    char caminho[4096];
-    comum_ao_lado(caminho, sizeof caminho, ".DUAL.txt");
-    if (comum_acrescenta(caminho, texto) != 0)
-        return 0; /* the printer does not answer */
-    if (*texto && texto[strlen(texto) - 1] != '\n')
-        comum_acrescenta(caminho, "\n");
-    return 1;
-}
-
 EXPORTA int eBuscarPortaVelocidade_DUAL_DarumaFramework(void)
 {
-    char caminho[4096];
-    comum_ao_lado(caminho, sizeof caminho, ".DUAL.txt");
-    return comum_acrescenta(caminho, "") == 0 ? 1 : 0;
+    return comum_imprime(".DUAL.txt", "");
 }
 
 EXPORTA int iImprimirTexto_DUAL_DarumaFramework(const char *texto, int tamanho)
@@ -1060,7 +1022,7 @@ EXPORTA int iImprimirTexto_DUAL_DarumaFramework(const char *texto, int tamanho)
     if (!texto || tamanho < 0)
         return -2;
     /* the whole text is printed: the length counts UTF-16 characters, not the bytes sent */
-    return imprime_dual(texto);
+    return comum_imprime(".DUAL.txt", texto);
 }
 
 EXPORTA int iImprimirCFe_SAT_Daruma(const char *arquivo_xml, const char *tipo)
@@ -1080,7 +1042,7 @@ EXPORTA int iImprimirCFe_SAT_Daruma(const char *arquivo_xml, const char *tipo)
     fclose(f);
     free(xml);
     if (r == 0)
-        r = imprime_dual(texto);
+        r = comum_imprime(".DUAL.txt", texto);
     else
         r = -2;
     free(texto);

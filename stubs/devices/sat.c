@@ -110,11 +110,10 @@ static void fecha(int fd, const Sat *s)
 
 static void registra(const SatModelo *m, int sessao, const char *funcao, const char *retorno)
 {
-    char caminho[4096], *linha = NULL;
-    struct tm t = comum_agora();
+    char caminho[4096], agora[32], *linha = NULL;
     comum_ao_lado(caminho, sizeof caminho, ".log");
-    if (asprintf(&linha, "%02d/%02d/%04d %02d:%02d:%02d|%s|%d|%s|%.5s\n", t.tm_mday, t.tm_mon + 1, t.tm_year + 1900,
-                 t.tm_hour, t.tm_min, t.tm_sec, m->nome, sessao, funcao, retorno) >= 0) {
+    comum_data_hora(agora);
+    if (asprintf(&linha, "%s|%s|%d|%s|%.5s\n", agora, m->nome, sessao, funcao, retorno) >= 0) {
         comum_acrescenta(caminho, linha);
         free(linha);
     }
@@ -126,6 +125,21 @@ static const char *termina(const SatModelo *m, int sessao, const char *funcao, c
     const char *codigo = strchr(texto, '|');
     registra(m, sessao, funcao, codigo ? codigo + 1 : texto);
     return texto;
+}
+
+/*
+ * Reads the device and checks the activation code: NULL when the call may go on, otherwise the
+ * refusal, code <grupo>099 when the device cannot be read, <grupo>001 for a wrong code.
+ */
+static const char *recusa(const SatModelo *m, int sessao, const char *funcao, int grupo, const char *codigo, Sat *s)
+{
+    int fd = abre(s);
+    if (fd < 0)
+        return termina(m, sessao, funcao, responde("%d|%02d099|Erro desconhecido||", sessao, grupo));
+    fecha(fd, s);
+    if (!codigo || strcmp(codigo, s->codigo))
+        return termina(m, sessao, funcao, responde("%d|%02d001|Código de ativação inválido||", sessao, grupo));
+    return NULL;
 }
 
 static int digitos(const char *t, size_t n)
@@ -148,23 +162,17 @@ const char *sat_consultar(const SatModelo *m, int sessao)
 const char *sat_status(const SatModelo *m, int sessao, const char *codigo)
 {
     Sat s;
-    struct tm t = comum_agora();
-    int fd = abre(&s);
-    if (fd < 0)
-        return termina(m, sessao, "ConsultarStatusOperacional", responde("%d|10099|Erro desconhecido||", sessao));
-    fecha(fd, &s);
-    if (!codigo || strcmp(codigo, s.codigo))
-        return termina(m, sessao, "ConsultarStatusOperacional", responde("%d|10001|Código de ativação inválido||", sessao));
+    const char *r = recusa(m, sessao, "ConsultarStatusOperacional", 10, codigo, &s);
+    if (r)
+        return r;
     /* NSERIE|TIPO_LAN|LAN_IP|LAN_MAC|LAN_MASK|LAN_GW|LAN_DNS_1|LAN_DNS_2|STATUS_LAN|NIVEL_BATERIA|MT_TOTAL|MT_USADA|
        DH_ATUAL|VER_SB|VER_LAYOUT|ULTIMO_CF-e-SAT|LISTA_INICIAL|LISTA_FINAL|DH_CFe|DH_ULTIMA|CERT_EMISSAO|
        CERT_VENCIMENTO|ESTADO_OPERACAO */
     return termina(m, sessao, "ConsultarStatusOperacional",
                    responde("%d|10000|Resposta com Sucesso.|0000||%s|DHCP|127.0.0.1|02:00:00:00:00:01|255.0.0.0|127.0.0.1|"
-                            "127.0.0.1|127.0.0.1|CONECTADO|ALTO|2 GB|%d KB|%04d%02d%02d%02d%02d%02d|01.00.00|00.07|%s|%s|%s|"
-                            "%lld|%04d%02d%02d%02d%02d%02d|%d|%d|0",
-                            sessao, s.serie, s.numero * 4, t.tm_year + 1900, t.tm_mon + 1, t.tm_mday, t.tm_hour, t.tm_min,
-                            t.tm_sec, s.chave, s.primeira, s.chave, s.emissao, t.tm_year + 1900,
-                            t.tm_mon + 1, t.tm_mday, t.tm_hour, t.tm_min, t.tm_sec, s.ativado, s.ativado + 50000));
+                            "127.0.0.1|127.0.0.1|CONECTADO|ALTO|2 GB|%d KB|%lld|01.00.00|00.07|%s|%s|%s|%lld|%lld|%d|%d|0",
+                            sessao, s.serie, s.numero * 4, comum_carimbo(), s.chave, s.primeira, s.chave, s.emissao,
+                            comum_carimbo(), s.ativado, s.ativado + 50000));
 }
 
 /* ---- the CF-e --------------------------------------------------------------------------- */
@@ -198,8 +206,7 @@ static void monta_chave(const SatModelo *m, const Sat *s, const char *cnpj, int 
     snprintf(c->chave, sizeof c->chave, "%.2s%02d%02d%.14s59%.9s%06d%06lu0", m->cuf, (t.tm_year + 1900) % 100,
              t.tm_mon + 1, cnpj, s->serie, numero % 1000000, aleatorio % 1000000);
     c->chave[43] = (char)('0' + digito_verificador(c->chave));
-    snprintf(c->timestamp, sizeof c->timestamp, "%04d%02d%02d%02d%02d%02d", t.tm_year + 1900, t.tm_mon + 1, t.tm_mday,
-             t.tm_hour, t.tm_min, t.tm_sec);
+    snprintf(c->timestamp, sizeof c->timestamp, "%lld", comum_carimbo());
 }
 
 static void monta_qr(Cfe *c)
@@ -433,7 +440,7 @@ const char *sat_cancelar(const SatModelo *m, int sessao, const char *codigo, con
     Sat s;
     Cfe c;
     const char *inf, *inf_fim, *ide, *ide_fim, *r;
-    char canc[64], cnpj[64], signac[512], caixa[16], agora[32];
+    char canc[64], cnpj[64], signac[512], caixa[16];
     size_t tamanho = 0;
     FILE *f;
     int fd = abre(&s);
@@ -451,11 +458,6 @@ const char *sat_cancelar(const SatModelo *m, int sessao, const char *codigo, con
                        responde("%d|07007|1999|Erro de validação do conteúdo. Arquivo de cancelamento sem CFeCanc/infCFe chCanc.||", sessao));
     }
     memset(&c, 0, sizeof c);
-    {
-        struct tm t = comum_agora();
-        snprintf(agora, sizeof agora, "%04d%02d%02d%02d%02d%02d", t.tm_year + 1900, t.tm_mon + 1, t.tm_mday, t.tm_hour,
-                 t.tm_min, t.tm_sec);
-    }
     if (!s.chave[0] || !chave || strncmp(chave, "CFe", 3) || strcmp(chave + 3, s.chave) || strcmp(canc, chave)) {
         fecha(fd, &s);
         return termina(m, sessao, "CancelarUltimaVenda",
@@ -465,7 +467,7 @@ const char *sat_cancelar(const SatModelo *m, int sessao, const char *codigo, con
         fecha(fd, &s);
         return termina(m, sessao, "CancelarUltimaVenda", responde("%d|07002|1999|Cupom inválido: o CF-e já foi cancelado.||", sessao));
     }
-    if (segundos(s.emissao, atoll(agora)) > CANCELAMENTO_SEGUNDOS) {
+    if (segundos(s.emissao, comum_carimbo()) > CANCELAMENTO_SEGUNDOS) {
         fecha(fd, &s);
         return termina(m, sessao, "CancelarUltimaVenda",
                        responde("%d|07002|1999|Cupom inválido: passou o prazo de 30 minutos para o cancelamento.||", sessao));
@@ -508,12 +510,8 @@ const char *sat_teste(const SatModelo *m, int sessao, const char *codigo, const 
     Cfe c;
     const char *motivo, *r;
     char *b64;
-    int fd = abre(&s);
-    if (fd < 0)
-        return termina(m, sessao, "TesteFimAFim", responde("%d|09099|Erro desconhecido||", sessao));
-    fecha(fd, &s);
-    if (!codigo || strcmp(codigo, s.codigo))
-        return termina(m, sessao, "TesteFimAFim", responde("%d|09001|Código de ativação inválido||", sessao));
+    if ((r = recusa(m, sessao, "TesteFimAFim", 9, codigo, &s)))
+        return r;
     memset(&c, 0, sizeof c);
     motivo = emite(m, &s, 0, dados, &c); /* a test CF-e takes number 000000 */
     if (motivo) {
@@ -531,12 +529,9 @@ const char *sat_teste(const SatModelo *m, int sessao, const char *codigo, const 
 const char *sat_atualizar(const SatModelo *m, int sessao, const char *codigo)
 {
     Sat s;
-    int fd = abre(&s);
-    if (fd < 0)
-        return termina(m, sessao, "AtualizarSoftwareSAT", responde("%d|14099|Erro desconhecido||", sessao));
-    fecha(fd, &s);
-    if (!codigo || strcmp(codigo, s.codigo))
-        return termina(m, sessao, "AtualizarSoftwareSAT", responde("%d|14001|Código de ativação inválido||", sessao));
+    const char *r = recusa(m, sessao, "AtualizarSoftwareSAT", 14, codigo, &s);
+    if (r)
+        return r;
     return termina(m, sessao, "AtualizarSoftwareSAT", responde("%d|14000|Software Atualizado com Sucesso||", sessao));
 }
 
@@ -547,12 +542,8 @@ const char *sat_logs(const SatModelo *m, int sessao, const char *codigo)
     char *log, *b64;
     size_t tamanho = 0;
     const char *r;
-    int fd = abre(&s);
-    if (fd < 0)
-        return termina(m, sessao, "ExtrairLogs", responde("%d|15099|Erro desconhecido||", sessao));
-    fecha(fd, &s);
-    if (!codigo || strcmp(codigo, s.codigo))
-        return termina(m, sessao, "ExtrairLogs", responde("%d|15001|Código de ativação inválido||", sessao));
+    if ((r = recusa(m, sessao, "ExtrairLogs", 15, codigo, &s)))
+        return r;
     comum_ao_lado(caminho, sizeof caminho, ".log");
     log = comum_le_arquivo(caminho, &tamanho);
     b64 = comum_base64((const unsigned char *)(log ? log : ""), log ? tamanho : 0);

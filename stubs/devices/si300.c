@@ -10,24 +10,10 @@
 #include "comum.h"
 
 #include <stdlib.h>
-#include <string.h>
-
-static int imprime(const char *texto)
-{
-    char caminho[4096];
-    comum_ao_lado(caminho, sizeof caminho, ".txt");
-    if (comum_acrescenta(caminho, texto) != 0)
-        return 0;
-    if (*texto && texto[strlen(texto) - 1] != '\n')
-        comum_acrescenta(caminho, "\n");
-    return 1;
-}
 
 EXPORTA int SI300_eBuscarPortaVelocidade(void)
 {
-    char caminho[4096];
-    comum_ao_lado(caminho, sizeof caminho, ".txt");
-    return comum_acrescenta(caminho, "") == 0 ? 1 : 0;
+    return comum_imprime(".txt", "");
 }
 
 EXPORTA int SI300_iImprimirTexto(const char *texto, int tamanho)
@@ -35,7 +21,7 @@ EXPORTA int SI300_iImprimirTexto(const char *texto, int tamanho)
     if (!texto || tamanho < 0)
         return -99;
     /* the whole text is printed: the length counts UTF-16 characters, not the bytes sent */
-    return imprime(texto);
+    return comum_imprime(".txt", texto);
 }
 
 EXPORTA int SI300_iImprimirXMLString(const char *xml, const char *autorizacao, const char *dataRecibo, int tipoCupom,
@@ -51,7 +37,7 @@ EXPORTA int SI300_iImprimirXMLString(const char *xml, const char *autorizacao, c
     f = open_memstream(&texto, &tamanho);
     r = comum_extrato_cfe(f, xml);
     fclose(f);
-    r = r == 0 ? imprime(texto) : -99;
+    r = r == 0 ? comum_imprime(".txt", texto) : -99;
     free(texto);
     return r;
 }
