@@ -183,6 +183,45 @@ namespace Caixa5.Tests
         }
 
         [Fact]
+        public void RelatorioImprimeOMovimentoDoDiaEscolhido()
+        {
+            Caixa caixa = MovimentoNovo();
+            Registra("SC", "30,00");
+            SetupCaixa.VG_MarcaImpressoraNaoFiscal = "Sweda";
+            long inicio = Dispositivo.Tamanho("SI300.DLL.txt");
+
+            using (var dialogos = new Dialogos())
+            using (var form = Abre(new RelMovimentoCaixa()))
+            {
+                Controle<DateTimePicker>(form, "dtpData").Value = DateTime.Today;
+                Controle<Button>(form, "btnImprimir").PerformClick();
+
+                string impresso = Dispositivo.ImpressoDesde("SI300.DLL.txt", inicio);
+                Assert.Contains("Data: " + DateTime.Today.ToString("dd/MM/yyyy"), impresso);
+                Assert.Contains(string.Format("{0,-34}{1,14:N2}", "Sangria - Teste (Dinheiro)", -30.0), impresso);
+                Assert.Contains(string.Format("{0,-34}{1,14:N2}", "TOTAL", caixa.SaldoInicial - 30), impresso);
+                Assert.Contains("Impressão realizada com sucesso!", dialogos.Vistos.Last());
+            }
+        }
+
+        [Fact]
+        public void RelatorioDeDiaSemMovimentoNaoImprime()
+        {
+            SetupCaixa.VG_MarcaImpressoraNaoFiscal = "Sweda";
+            long inicio = Dispositivo.Tamanho("SI300.DLL.txt");
+
+            using (var dialogos = new Dialogos())
+            using (var form = Abre(new RelMovimentoCaixa()))
+            {
+                Controle<DateTimePicker>(form, "dtpData").Value = DateTime.Today.AddYears(-1);
+                Controle<Button>(form, "btnImprimir").PerformClick();
+
+                Assert.Contains("Não existe movimento de caixa do seu usuário na data informada!", dialogos.Vistos.Last());
+                Assert.Equal(inicio, Dispositivo.Tamanho("SI300.DLL.txt"));
+            }
+        }
+
+        [Fact]
         public void CartaDeCreditoBuscadaPeloCpfMostraAEscolhida()
         {
             using (var dialogos = new Dialogos())
