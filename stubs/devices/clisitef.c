@@ -123,14 +123,22 @@ static void salva(int fd, Transacao *v, int n)
     free(texto);
 }
 
-/* The confirmed transaction with this NSU, or of any NSU (nsu = 0) the last one confirmed. */
-static int busca(int nsu, char tipo, Transacao *achada)
+/* The host's document number of a transaction: its month and day, then its NSU. */
+static const char *documento(const Transacao *x)
+{
+    static char s[16];
+    snprintf(s, sizeof s, "%.4s%06d", x->data + 4, x->nsu);
+    return s;
+}
+
+/* The confirmed sale with this document number or, without one, the last confirmed transaction. */
+static int busca(const char *doc, Transacao *achada)
 {
     static Transacao v[MAX_TR];
     int fd = comum_trava(caminho("clisitef.transacoes")), n = carrega(fd, v), i;
     comum_solta(fd);
     for (i = n - 1; i >= 0; i--)
-        if (v[i].estado == 'C' && (nsu ? v[i].nsu == nsu && v[i].tipo == tipo : 1)) {
+        if (v[i].estado == 'C' && (doc ? v[i].tipo == 'V' && !strcmp(documento(&v[i]), doc) : 1)) {
             *achada = v[i];
             return 1;
         }
@@ -193,15 +201,15 @@ static void cupom(char *s, size_t n, const Transacao *x, const Transacao *origin
     char valor[32];
     int k;
     comum_moeda(x->valor, ',', valor, sizeof valor);
-    k = snprintf(s, n, "%s\n%s\nLOJA %s TERMINAL %s\n%.2s/%.2s/%.4s %.2s:%.2s:%.2s\nDOC %s NSU %06d\n",
+    k = snprintf(s, n, "%s\n%s\nLOJA %s TERMINAL %s\n%.2s/%.2s/%.4s %.2s:%.2s:%.2s\nCUPOM %s NSU %06d DOC %s\n",
                  x->tipo == 'C' ? "COMPROVANTE DE CANCELAMENTO" : x->tipo == 'R' ? "RECARGA DE CELULAR"
                                                                             : "COMPROVANTE DE VENDA",
                  via, loja, terminal, x->data + 6, x->data + 4, x->data, x->hora, x->hora + 2, x->hora + 4,
-                 x->cupom, x->nsu);
+                 x->cupom, x->nsu, documento(x));
     if (x->tipo == 'R')
         k += snprintf(s + k, n - (size_t)k, "OPERADORA %c (%.2s) %s\n", 'A' + x->ref - 1, x->fone, x->fone + 2);
     if (original)
-        k += snprintf(s + k, n - (size_t)k, "CANCELADO DOC %s NSU %06d\n", original->cupom, original->nsu);
+        k += snprintf(s + k, n - (size_t)k, "CANCELADO DOC %s\n", documento(original));
     if (x->cartao[0])
         k += snprintf(s + k, n - (size_t)k, "CARTAO ************%s\n", x->cartao + strlen(x->cartao) - 4);
     k += snprintf(s + k, n - (size_t)k, "%s", nome_modalidade(x));
@@ -236,7 +244,7 @@ static void autoriza(const Transacao *original)
         passo(0, 132, 0, 0, 0, "%05d", (t.cartao[0] - '0') * 10 + t.cartao[1] - '0');
     }
     passo(0, 133, 0, 0, 0, "%06d", t.nsu);
-    passo(0, 134, 0, 0, 0, "%.4s%06d", t.data + 4, t.nsu);
+    passo(0, 134, 0, 0, 0, "%s", documento(&t));
     passo(0, 135, 0, 0, 0, "%06lld", (soma < 0 ? -soma : soma) % 1000000);
     if (t.parcelas > 1)
         passo(0, 505, 0, 0, 0, "%d", t.parcelas);
@@ -324,7 +332,7 @@ static int responde(int pergunta, const char *r)
             passo(0, 121, 0, 0, 0, "TESTE DE COMUNICACAO\nLOJA %s TERMINAL %s\nCOMUNICACAO OK\n", loja, terminal);
             final = 0;
         } else if (n == 2) {
-            if (!busca(0, 0, &original)) {
+            if (!busca(NULL, &original)) {
                 passo(22, 0, 0, 0, 0, "Nao ha transacao para reimprimir");
                 final = NEGADA;
                 return 1;
@@ -334,15 +342,15 @@ static int responde(int pergunta, const char *r)
             final = 0;
         } else if (n == 3) {
             t.tipo = 'C';
-            passo(30, 0, 1, 6, P_DOC, "Forneca o numero do documento a ser cancelado");
+            passo(30, 0, 1, 12, P_DOC, "Forneca o numero do documento a ser cancelado");
         } else
             return 0;
         return 1;
     case P_DOC:
-        if (!so_digitos(r, 1, 6))
+        if (!so_digitos(r, 1, 12))
             return 0;
-        if (!busca(n, 'V', &original)) {
-            passo(22, 0, 0, 0, 0, "Transacao %06d nao encontrada", n);
+        if (!busca(r, &original)) {
+            passo(22, 0, 0, 0, 0, "Documento %s nao encontrado", r);
             final = NEGADA;
             return 1;
         }
@@ -352,12 +360,12 @@ static int responde(int pergunta, const char *r)
         if (comum_decimal(r, 2, &valor) != 0)
             return 0;
         if (valor != original.valor) {
-            passo(22, 0, 0, 0, 0, "Valor nao confere com o documento %06d", original.nsu);
+            passo(22, 0, 0, 0, 0, "Valor nao confere com o documento %s", documento(&original));
             final = NEGADA;
             return 1;
         }
         comum_moeda(valor, ',', texto, sizeof texto);
-        passo(20, 0, 0, 0, P_CONFIRMA, "Confirma o cancelamento do documento %06d de R$ %s?", original.nsu, texto);
+        passo(20, 0, 0, 0, P_CONFIRMA, "Confirma o cancelamento do documento %s de R$ %s?", documento(&original), texto);
         return 1;
     case P_CONFIRMA:
         if (strcmp(r, "0"))

@@ -7,7 +7,7 @@
  * answered with ScopeResumeParam, and at the end 0 (approved) or a refusal whose reason
  * ScopeGetLastMsg gives. Every approved transaction waits for ScopeFechaSessaoTEF to confirm
  * or undo it. Replies are computed from the value, the answers and the transactions kept next
- * to the library in scopeapi.transacoes, one line each:
+ * to the library in Scopeapi32_64.dll.transacoes, one line each:
  *   nsu;tipo;valor;cartao (last 4 digits);parcelas;data;hora;operadora;ddd;fone;produto;ref;estado
  *   tipo C credit, D debit, W virtual wallet, R recharge, X cancellation (ref = nsu cancelled);
  *   estado P pending (session not closed), C confirmed, D undone, K cancelled.
@@ -99,8 +99,7 @@ static Tr t, ult;
 static const char *caminho(void)
 {
     static char p[1024];
-    comum_ao_lado(p, sizeof p, "");
-    snprintf(strrchr(p, '/') ? strrchr(p, '/') + 1 : p, 64, "scopeapi.transacoes");
+    comum_ao_lado(p, sizeof p, ".transacoes");
     return p;
 }
 
