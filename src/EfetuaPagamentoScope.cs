@@ -1931,7 +1931,10 @@ namespace Caixa5
         {
           File.Delete(NomeArquivo);
         }
-        imagem.Save(NomeArquivo);
+        // Gravado por um FileStream, que resolve o caminho como os demais arquivos (no Mono, o
+        // Save(string) passa o caminho com '\' direto ao GDI+).
+        using (FileStream arquivo = File.Create(NomeArquivo))
+          imagem.Save(arquivo, System.Drawing.Imaging.ImageFormat.Png);
 
         // The pin pad file is replaced, not appended. The old copy is deleted first and a failure
         // there is ignored.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml;
@@ -29,6 +30,7 @@ namespace Caixa5.Tests
             SetupCaixa.VG_stCodPDV = "001";
             SetupCaixa.VG_stSenhaAutoriz = "1234";
             SetupCaixa.VG_FormasGWCel = "60;63";
+            SetupCaixa.VG_blQrCodePIX = false;
             SetupCaixa.VG_lstFormasPagamento = new List<FormasPagamento>
             {
                 new FormasPagamento { IdForma = 7, Dinheiro = true, DescricaoFormaECF = "Dinheiro" }
@@ -64,6 +66,28 @@ namespace Caixa5.Tests
                 Assert.Contains("CARTAO ************1111\nVALOR R$ 179,80", dados.PrimeiraViaComprovante);
             }
             // The sale's caller closes the session.
+            Assert.True(ScopeBase.TrataQuedaEnergia(true));
+        }
+
+        [Fact]
+        public void CarteiraVirtualMostraOQRCodeNaTelaENoPinPad()
+        {
+            SetupCaixa.VG_blQrCodePIX = true;
+            var dados = new RetornosTef(1);
+            using (var d = new Dialogos())
+            {
+                var form = new EfetuaPagamentoScope("179,80", SitefTests.Pedido(1002, DateTime.Now), dados, null);
+                Menu(form, "btnEmitir");
+                Digita(form, "txtCampoColeta", "3");
+                Assert.Equal(new[] { "1 - QR CODE / REDE QR", "2 - CARTEIRA A / REDE A" }, Controle<ListBox>(form, "lstFuncoesTef").Items.Cast<string>());
+                Digita(form, "txtCampoColeta", "2");
+
+                var qrCode = Application.OpenForms.OfType<QRCode>().Single();
+                qrCode.Close();
+                Assert.True(dados.TransacaoAprovada);
+                Assert.Equal("CARTEIRA A", dados.TipoCartao);
+                Assert.DoesNotContain(d.Vistos, v => v.Contains("QRCode") || v.Contains("qrcode"));
+            }
             Assert.True(ScopeBase.TrataQuedaEnergia(true));
         }
 
