@@ -250,6 +250,8 @@ namespace Caixa5
             fPagamento.Location = Location;
             fPagamento.StartPosition = FormStartPosition.Manual;
             fPagamento.ShowDialog();
+            // The TEF forms end a sale with Dispose, which under Mono leaves this form disabled.
+            Enabled = true;
 
             if (dadosTef.EstornaTudo)
             {

@@ -68,9 +68,10 @@ namespace BackOffice
         /// <summary>The receipt of an order: cabec (idPedido, dataHoraRecebimento), recebimento rows
         /// (idFormaPagamento, valor, Tef, nsuHostCartao, controleTef, pixOrder) and cupomFiscal (COO).
         /// False for an unknown order; an order already received is kept as it is.</summary>
-        public static object SalvaArquivoPedidoCaixa(Requisicao r)
+        public static object SalvaArquivoPedidoCaixa(Requisicao r) => RegistraRecebimento(r.No("xmlPedidoCaixa"));
+
+        static bool RegistraRecebimento(XmlElement arquivo)
         {
-            var arquivo = r.No("xmlPedidoCaixa");
             var cabec = arquivo?.SelectSingleNode("descendant-or-self::*[local-name()='cabec']") as XmlElement;
             var pedido = cabec == null ? null : Pedido(Inteiro(Campo(cabec, "idPedido")));
             if (pedido == null) return false;

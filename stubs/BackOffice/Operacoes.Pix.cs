@@ -19,7 +19,8 @@ namespace BackOffice
 
         public static readonly Dictionary<string, OrdemPix> OrdensPix = new Dictionary<string, OrdemPix>();
 
-        static Transacao EstadoPix(string ordem) => new Transacao { OrderId = ordem, Status = OrdensPix[ordem].Status };
+        static Transacao EstadoPix(string ordem) =>
+            new Transacao { OrderId = ordem, Status = OrdensPix[ordem].Status, QrCode = $"pix:{Base}:{ordem}:{Dinheiro(OrdensPix[ordem].Valor)}" };
 
         static string OrdemPixExistente(Requisicao r) =>
             OrdensPix.ContainsKey(r.Texto("PixOrder")) ? r.Texto("PixOrder") : throw new Falha("order not found: " + r.Texto("PixOrder"));

@@ -367,7 +367,11 @@ static int aliquota_valida(const char *a)
         return 1;
     if (a[0] == 'T' || a[0] == 'S')
         p = a + 1;
-    return comum_decimal(p, 2, &taxa) == 0 && taxa >= 0 && taxa < 10000 && strchr(p, '-') == NULL;
+    if (comum_decimal(p, 2, &taxa) != 0 || strchr(p, '-'))
+        return 0;
+    if (!strpbrk(p, ",."))
+        taxa /= 100; /* a bare rate without a mark has two implied decimals: 1800 is 18,00 */
+    return taxa >= 0 && taxa < 10000;
 }
 
 EXPORTA int iVendeItem_ECF_Daruma(const char *codigo, const char *descricao, const char *unidade,
