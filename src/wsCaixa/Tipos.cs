@@ -1426,6 +1426,59 @@ namespace Caixa5.wsCaixa
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     public partial class NFe : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private bool sucessoField;
+        
+        private string mensagemField;
+        
+        private string chaveNFeField;
+        
+        private byte[] danfeField;
+        
+        /// <remarks/>
+        public bool Sucesso {
+            get {
+                return this.sucessoField;
+            }
+            set {
+                this.sucessoField = value;
+                this.RaisePropertyChanged("Sucesso");
+            }
+        }
+        
+        /// <remarks/>
+        public string Mensagem {
+            get {
+                return this.mensagemField;
+            }
+            set {
+                this.mensagemField = value;
+                this.RaisePropertyChanged("Mensagem");
+            }
+        }
+        
+        /// <remarks/>
+        public string ChaveNFe {
+            get {
+                return this.chaveNFeField;
+            }
+            set {
+                this.chaveNFeField = value;
+                this.RaisePropertyChanged("ChaveNFe");
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
+        public byte[] Danfe {
+            get {
+                return this.danfeField;
+            }
+            set {
+                this.danfeField = value;
+                this.RaisePropertyChanged("Danfe");
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
