@@ -66,7 +66,6 @@ namespace Caixa5
             dgDadosNF.DataSource = dtNF;
             dgDadosNF.DefaultCellStyle.SelectionBackColor = System.Drawing.Color.Gray;
             dgDadosNF.DefaultCellStyle.SelectionForeColor = System.Drawing.Color.White;
-            Application.DoEvents();
         }
 
         private void btnEmitir_Click(object sender, EventArgs e)

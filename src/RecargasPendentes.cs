@@ -63,7 +63,6 @@ namespace Caixa5
             }
 
             dgRecargas.DataSource = dtRecargas;
-            Application.DoEvents();
         }
 
         private void btnConcluir_Click(object sender, EventArgs e)

@@ -4,19 +4,23 @@ using System.Linq;
 using System.Windows.Forms;
 using Caixa5.Geral;
 using Xunit;
+using static Caixa5.Tests.ApoioTelas;
 
 namespace Caixa5.Tests
 {
     /// <summary>The screens run without login: /IDENTIFICACAO (DadosEmpresa) and /GT (GeraGT).</summary>
+    [Collection("Dispositivos")]
     public class IdentificacaoPafTests
     {
-        static readonly string Identificacao = AppDomain.CurrentDomain.BaseDirectory + "Brisania.paf";
+        public IdentificacaoPafTests()
+        {
+            Dispositivo.Prepara();
+        }
 
-        static T Controle<T>(Form f, string nome) where T : Control => (T)f.Controls.Find(nome, true).Single();
+        static string Identificacao => AppDomain.CurrentDomain.BaseDirectory + "Brisania.paf";
 
-        /// <summary>Runs the check with the identification file (at the path the program builds,
-        /// which under the test host lacks the folder's final separator) holding the given lines,
-        /// then puts back what was there.</summary>
+        /// <summary>Runs the check with the identification file holding the given lines, then puts
+        /// back what was there.</summary>
         static void ComIdentificacao(string[] linhas, Action verifica)
         {
             string[] original = File.Exists(Identificacao) ? File.ReadAllLines(Identificacao) : null;
@@ -63,6 +67,51 @@ namespace Caixa5.Tests
                     Assert.Equal("", Controle<TextBox>(form, "txtIdentificacao").Text);
                 }
             });
+        }
+
+        static string GT => Dispositivo.Arquivo("GT.paf");
+
+        [Fact]
+        public void GeraGTGravaASerieEOGTLidosDaImpressora()
+        {
+            SetupCaixa.VG_blEcfAtivo = false;
+            File.Delete(GT);
+            using (var form = new GeraGT())
+            {
+                form.Show();
+                Clica(form, "btnGerar");
+
+                string[] linhas = File.ReadAllLines(GT).Select(Criptografia.Decriptar).ToArray();
+                Assert.Equal(new[] { "DR0911BR000000123456", MetodosECF.ECF_GT().GT, MetodosECF.ECF_NumeroCRO().CRO.Substring(0, 3) }, linhas);
+                Assert.Contains("GT: " + linhas[1], Controle<Label>(form, "lblResultado").Text);
+            }
+        }
+
+        /// <summary>With the printer's memory unreachable (a folder where the stand-in keeps it) the
+        /// port does not open: the printer's message is shown and no GT.paf is written.</summary>
+        [Fact]
+        public void GeraGTSemImpressoraNaoGravaOArquivo()
+        {
+            string estado = Dispositivo.Arquivo("DarumaFrameWork.dll.estado");
+            File.Delete(GT);
+            if (File.Exists(estado)) File.Move(estado, estado + ".teste");
+            Directory.CreateDirectory(estado);
+            try
+            {
+                using (var dialogos = new Dialogos())
+                using (var form = new GeraGT())
+                {
+                    form.Show();
+                    Clica(form, "btnGerar");
+                    Assert.Contains("memória da impressora", dialogos.Vistos.Single());
+                    Assert.False(File.Exists(GT));
+                }
+            }
+            finally
+            {
+                Directory.Delete(estado);
+                if (File.Exists(estado + ".teste")) File.Move(estado + ".teste", estado);
+            }
         }
     }
 }
