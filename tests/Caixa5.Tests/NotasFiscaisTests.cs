@@ -15,7 +15,6 @@ namespace Caixa5.Tests
 {
     /// <summary>The invoice screens of Emissor NF: the list, EmissorNF opened from it, and NFdeECF.
     /// Each test uses its own seed order (3001, 3002), received here as the caixa sends it.</summary>
-    [Collection("Dispositivos")]
     public class NotasFiscaisTests
     {
         readonly wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();

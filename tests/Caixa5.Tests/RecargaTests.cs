@@ -10,7 +10,6 @@ namespace Caixa5.Tests
 {
     /// <summary>The recharge screens of Main: Recarga Manual, Recarga Via TEF without the service,
     /// and the recharges made in the TEF and not yet recorded.</summary>
-    [Collection("Dispositivos")]
     public class RecargaTests
     {
         public RecargaTests()
