@@ -55,7 +55,8 @@ namespace Caixa5
             if (dtNF == null || dtNF.Rows.Count == 0)
             {
                 MessageBox.Show("Não foi possível consultar os dados da nota fiscal!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                this.Dispose();
+                // Close, not Dispose: Shown runs while ShowDialog is still setting up the window.
+                this.Close();
                 return;
             }
 
