@@ -12,7 +12,7 @@ using System.Xml;
 using Caixa5.Geral;
 using Caixa5.wsCaixa;
 using Xunit;
-using static Caixa5.Tests.Operador;
+using static Caixa5.Tests.ApoioTelas;
 
 namespace Caixa5.Tests
 {
@@ -30,16 +30,7 @@ namespace Caixa5.Tests
 
         public PedidosTests()
         {
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
-            Dispositivo.Prepara();
-            // Under Mono a service call made from a thread whose synchronization context is the
-            // forms' one can wait for ever on a continuation posted back to that same thread.
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            SynchronizationContext.SetSynchronizationContext(null);
-            SetupCaixa.VG_stCorOperadora = "TIM";
-            SetupCaixa.VG_stBase = Base;
-            SetupCaixa.VG_IdFilial = 1;
-            SetupCaixa.VG_IdUsuarioCaixa = 1;
+            Login();
             SetupCaixa.VG_IdECF = 1;
             SetupCaixa.VG_blEcfAtivo = true;
             SetupCaixa.VG_stNumeroSerie = SetupCaixa.VG_stNumSerieGT = "DR0911BR000000123456";
@@ -75,8 +66,6 @@ namespace Caixa5.Tests
         /// <summary>Calls a private method of a form built without its constructor (as after login).</summary>
         static object Privado<T>(string metodo) =>
             typeof(T).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(FormatterServices.GetUninitializedObject(typeof(T)), null);
-
-        static void Clica(Form form, string botao) => Controle<Button>(form, botao).PerformClick();
 
         static void Processa()
         {
@@ -123,28 +112,8 @@ namespace Caixa5.Tests
             Clica(form, "btnAdicionar");
         }
 
-        /// <summary>Answers the dialogs; a TEF payment screen is operated once with the steps given
-        /// (from its own message loop, as the operator would), and stays open until it closes itself.</summary>
-        static Func<Form, DialogResult> Operando(Action<Form> passos)
-        {
-            var operadas = new HashSet<Form>();
-            return dialogo =>
-            {
-                if (!(dialogo is EfetuaPagamentoSitef || dialogo is EfetuaPagamentoScope))
-                    return Sim(dialogo);
-                if (operadas.Add(dialogo))
-                    dialogo.BeginInvoke(new Action(() => passos(dialogo)));
-                return DialogResult.None;
-            };
-        }
-
         /// <summary>The fields of the last transaction the TEF stand-in keeps (file next to the library).</summary>
         static string[] UltimaTransacao(string arquivo) => File.ReadAllLines(Path.Combine(Pasta, arquivo)).Last().Split(';');
-
-        /// <summary>Answers Yes to the questions, OK to the rest.</summary>
-        static DialogResult Sim(Form dialogo) =>
-            Equals(dialogo.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(dialogo), MessageBoxButtons.YesNo)
-                ? DialogResult.Yes : DialogResult.OK;
 
         static string ArquivoRecebido(string numero) => Path.Combine(Pasta, "Recebido", numero + ".xml");
 
@@ -189,12 +158,11 @@ namespace Caixa5.Tests
         public void RecebimentoRecusaPedidoNaoEscolhidoCartaoRecusadoEValorMenorQueOTotal()
         {
             string numero = NovoPedido("CEL-A10", 1);
-            var operacao = Operando(tef =>
+            var operacao = Conduz<EfetuaPagamentoSitef>(tef =>
             {
-                Menu(tef, "btnEmitir");
-                Digita(tef, "txtCampoColeta", "1");
-                Digita(tef, "txtCampoColeta", "4111111111111112");
-                Menu(tef, "btnSair");
+                Operador.Menu(tef, "btnEmitir");
+                Operador.Digita(tef, "txtCampoColeta", "1");
+                Operador.Digita(tef, "txtCampoColeta", "4111111111111112");
             });
             using (var dialogos = new Dialogos(operacao))
             using (var form = Abre(new PesquisaPedido()))
@@ -226,11 +194,11 @@ namespace Caixa5.Tests
         public void RecebimentoComCartaoPeloSitefConfirmaATransacaoDepoisDeGravar()
         {
             string numero = NovoPedido("CAPA-A10", 1);
-            var operacao = Operando(tef =>
+            var operacao = Conduz<EfetuaPagamentoSitef>(tef =>
             {
-                Menu(tef, "btnEmitir");
-                Digita(tef, "txtCampoColeta", "1");
-                Digita(tef, "txtCampoColeta", "4111111111111111");
+                Operador.Menu(tef, "btnEmitir");
+                Operador.Digita(tef, "txtCampoColeta", "1");
+                Operador.Digita(tef, "txtCampoColeta", "4111111111111111");
             });
             using (var dialogos = new Dialogos(operacao))
             using (var form = Abre(new PesquisaPedido()))
@@ -251,12 +219,12 @@ namespace Caixa5.Tests
             SetupCaixa.VG_stIntegracaoTef = IntegracaoTef.Scope;
             ScopeBase.TrataQuedaEnergia(false);
             string numero = NovoPedido("CARREG-USB", 1);
-            var operacao = Operando(tef =>
+            var operacao = Conduz<EfetuaPagamentoScope>(tef =>
             {
-                Menu(tef, "btnEmitir");
-                Digita(tef, "txtCampoColeta", "1");
-                Digita(tef, "txtCampoColeta", "4111111111111111");
-                Digita(tef, "txtCampoColeta", "123");
+                Operador.Menu(tef, "btnEmitir");
+                Operador.Digita(tef, "txtCampoColeta", "1");
+                Operador.Digita(tef, "txtCampoColeta", "4111111111111111");
+                Operador.Digita(tef, "txtCampoColeta", "123");
             });
             using (var dialogos = new Dialogos(operacao))
             using (var form = Abre(new PesquisaPedido()))
@@ -278,11 +246,11 @@ namespace Caixa5.Tests
         [Fact]
         public void QuedaDoSistemaConfirmaOPedidoGravadoEDesfazOOutro()
         {
-            var cartao = Operando(tef =>
+            var cartao = Conduz<EfetuaPagamentoSitef>(tef =>
             {
-                Menu(tef, "btnEmitir");
-                Digita(tef, "txtCampoColeta", "1");
-                Digita(tef, "txtCampoColeta", "4111111111111111");
+                Operador.Menu(tef, "btnEmitir");
+                Operador.Digita(tef, "txtCampoColeta", "1");
+                Operador.Digita(tef, "txtCampoColeta", "4111111111111111");
             });
             string gravado = NovoPedido("CAPA-A10", 1), interrompido = NovoPedido("CAPA-A10", 1);
             using (var dialogos = new Dialogos(cartao))
@@ -385,7 +353,7 @@ namespace Caixa5.Tests
                 Assert.Empty(Pendentes(numero));
             }
 
-            using (var dialogos = new Dialogos(Sim))
+            using (var dialogos = new Dialogos(f => DialogResult.Yes))
             using (var form = Abre(new CancelamentoVenda()))
             {
                 SelecionaLinha(Controle<DataGridView>(form, "dgPedidos"), "numeroPedido", numero);
