@@ -125,8 +125,9 @@ namespace Caixa5
                 foreach (Recebimento recebimento in pedidoVenda.LstRecebimento)
                     lstRecebimentos.Items.Add(string.Format("{0} - {1:N2}", recebimento.FormaPagamento.DescricaoForma, recebimento.ValorRecebimento));
             }
-            lblRestante.Text = string.Format("Restante: {0:N2}", Restante());
-            txtValor.Text = Restante().ToString("N2");
+            double restante = Restante();
+            lblRestante.Text = string.Format("Restante: {0:N2}", restante);
+            txtValor.Text = restante.ToString("N2");
         }
 
         /// <summary>
@@ -162,12 +163,12 @@ namespace Caixa5
         /// <summary>
         /// Grava no arquivo do recebimento o status e a alteração dada.
         /// </summary>
-        private void AlteraArquivoRecebido(string status, Action<XmlDocument> alteracao)
+        private void AlteraArquivoRecebido(string status, Action<XmlDocument> alteracao = null)
         {
             XmlDocument xml = new XmlDocument();
             xml.Load(ArquivoRecebido);
             xml.SelectSingleNode("pedido/cabec").Attributes["status"].Value = status;
-            alteracao(xml);
+            alteracao?.Invoke(xml);
             xml.Save(ArquivoRecebido);
         }
 
@@ -341,9 +342,10 @@ namespace Caixa5
             if (!IniciaRecebimento())
                 return;
 
-            if (Restante() > 0)
+            double restante = Restante();
+            if (restante > 0)
             {
-                MessageBox.Show(string.Format("O valor recebido é menor que o valor do pedido! Falta receber {0:N2}.", Restante()), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(string.Format("O valor recebido é menor que o valor do pedido! Falta receber {0:N2}.", restante), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -364,7 +366,7 @@ namespace Caixa5
                 return;
             }
 
-            AlteraArquivoRecebido("4", x => { });
+            AlteraArquivoRecebido("4");
             EmiteCupomFiscal();
             FinalizaTef(true);
             File.Delete(ArquivoRecebido);

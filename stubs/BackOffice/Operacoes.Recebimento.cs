@@ -90,12 +90,12 @@ namespace BackOffice
                 IdVendedor = Inteiro(comanda["idVendedor"]),
                 CpfCliente = comanda["cpfCliente"].ToString(),
                 NomeCliente = PedidoDoCliente(comanda["cpfCliente"].ToString())?["nomeCliente"].ToString() ?? "Consumidor",
-                Itens = Linhas("comandaItem", $"idComanda = '{comanda["idComanda"]}'").Select(i => new ItemComanda
+                Itens = Linhas("comandaItem", $"idComanda = '{comanda["idComanda"]}'").Select(i => (Item: i, Produto: Produto(i["idProduto"]))).Select(i => new ItemComanda
                 {
-                    Referencia = Produto(i["idProduto"])["referencia"].ToString(),
-                    Descricao = Produto(i["idProduto"])["descricao"].ToString(),
-                    Quantidade = Inteiro(i["qtde"]),
-                    Valor = (double)Dinheiro(Produto(i["idProduto"])["preco"]),
+                    Referencia = i.Produto["referencia"].ToString(),
+                    Descricao = i.Produto["descricao"].ToString(),
+                    Quantidade = Inteiro(i.Item["qtde"]),
+                    Valor = (double)Dinheiro(i.Produto["preco"]),
                 }).ToArray(),
             };
         }
@@ -120,8 +120,10 @@ namespace BackOffice
         {
             var tabela = Tabela("pedidos", "idPedido", "numeroPedido", "nomeCliente", "dataRecebimento", "valorPedido", "COO");
             foreach (var recebido in Recebidos.Where(p => p.IdFilial == r.Inteiro("idFilial") && p.IdCaixa == r.Inteiro("iIDFechamento")))
-                tabela.Rows.Add(recebido.IdPedido, recebido.Numero, Pedido(recebido.IdPedido)["nomeCliente"], recebido.Data.ToString(PtBr),
-                    Pedido(recebido.IdPedido)["valorPedido"], recebido.COO);
+            {
+                var pedido = Pedido(recebido.IdPedido);
+                tabela.Rows.Add(recebido.IdPedido, recebido.Numero, pedido["nomeCliente"], recebido.Data.ToString(PtBr), pedido["valorPedido"], recebido.COO);
+            }
             return tabela;
         }
 
@@ -146,8 +148,8 @@ namespace BackOffice
             if (recebido == null || !r.Objeto<RetornoTesteCancelamento>("testeCancelamento").PermiteCancelamento)
                 return "O cancelamento do recebimento não foi autorizado.";
             var movimento = Movimentos.FirstOrDefault(m => m.Id == recebido.IdCaixa);
-            foreach (var pagamento in recebido.Pagamentos.Where(p => movimento != null && Sim(Linha("formaPagamento", $"idForma = '{p.IdForma}'"), "dinheiro")))
-                movimento.Saldo -= (double)pagamento.Valor;
+            if (movimento != null)
+                movimento.Saldo -= (double)recebido.Pagamentos.Where(p => Sim(Linha("formaPagamento", $"idForma = '{p.IdForma}'"), "dinheiro")).Sum(p => p.Valor);
             Recebidos.Remove(recebido);
             return "";
         }
