@@ -105,6 +105,9 @@ namespace BackOffice
                 conteudo = Encoding.UTF8.GetBytes(texto);
                 resposta.ContentType = "text/xml; charset=utf-8";
             }
+            // One request per connection: Mono's HttpListener closes a kept-alive connection left
+            // idle, and Mono's client may still send its next request on it and wait for its timeout.
+            resposta.KeepAlive = false;
             resposta.OutputStream.Write(conteudo, 0, conteudo.Length);
             resposta.Close();
         }

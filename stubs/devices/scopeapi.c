@@ -159,7 +159,7 @@ static int carrega(int fd, Tr *v)
 
 static void salva(int fd, Tr *v, int n)
 {
-    char *texto = malloc((size_t)n * 128 + 1), *p = texto;
+    char *texto = malloc((size_t)n * 192 + 1), *p = texto;
     int i;
     *p = '\0';
     for (i = 0; i < n; i++) /* empty texts are written as "-" so every field reads back */
