@@ -17,7 +17,7 @@ namespace Caixa5
         /// <summary>
         /// A tela principal que abriu o lançamento; a posição das telas segue a dela.
         /// </summary>
-        public Form main;
+        public Main main;
 
         private CoresSistema coresOperadora = new CoresSistema();
         private Comanda comanda;

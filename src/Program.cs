@@ -81,6 +81,11 @@ namespace Caixa5
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
+            // Sob o Mono, as chamadas ao web service feitas na thread das telas com o contexto de
+            // sincronização do Windows Forms demoram e às vezes perdem a resposta.
+            if (Type.GetType("Mono.Runtime") != null)
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+
             DataSet ds = new DataSet();
 
             // VERIFICA SE O ARQUIVO INICIALIZAÇÃO JÁ EXISTE

@@ -157,7 +157,7 @@ namespace Caixa5.Tests
             string ead = File.ReadAllLines(Dispositivo.Arquivo(nome)).Last();
             Assert.Equal("EAD" + Md5(conteudo.Concat(Encoding.ASCII.GetBytes(Serie)).ToArray()), ead);
             Assert.Equal(Md5(File.ReadAllBytes(Dispositivo.Arquivo(nome))), Funcoes.CalcularMD5(nome));
-            Assert.Equal(Md5(File.ReadAllBytes(Dispositivo.Arquivo("Caixa5.dll"))), Funcoes.CalcularMD5("Caixa5.dll"));
+            Assert.Equal(Md5(File.ReadAllBytes(Dispositivo.Arquivo("Caixa5.exe"))), Funcoes.CalcularMD5("Caixa5.exe"));
             Assert.Equal(string.Empty, Funcoes.CalcularMD5("BemaFI32.dll"));
         }
 

@@ -317,7 +317,7 @@ namespace Caixa5.Tests
         {
             SetupCaixa.VG_DigitiosComanda = 6;
             using (var dialogos = new Dialogos())
-            using (var main = new Form { Location = new System.Drawing.Point(10, 20) })
+            using (var main = new Main { Location = new System.Drawing.Point(10, 20) })
             using (var form = new LancaComanda())
             {
                 form.main = main;

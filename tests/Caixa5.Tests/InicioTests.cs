@@ -1,0 +1,108 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Caixa5.Geral;
+using Xunit;
+
+namespace Caixa5.Tests
+{
+    /// <summary>
+    /// The start as Program.Main runs it (Inicializacao.xml, Login, Main) against the stand-ins.
+    /// </summary>
+    public class InicioTests
+    {
+        private readonly List<string> mensagens = new List<string>();
+        private bool mainAberta;
+
+        /// <summary>
+        /// Runs Program.Main with SetupCaixa as a new process has it: conduz acts on the login
+        /// window, every other dialog is answered OK and the main window is closed once shown.
+        /// </summary>
+        private void Inicia(Action<Login> conduz)
+        {
+            Dispositivo.Prepara();
+            typeof(SetupCaixa).TypeInitializer.Invoke(null, null);
+            var conduzidos = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+                    {
+                        if (f is Login login)
+                        {
+                            if (conduzidos.Add(f))
+                                f.BeginInvoke((Action)(() => conduz(login)));
+                        }
+                        else if (f is Main)
+                        {
+                            // Closed on a later tick, once its Load (and the dialogs it opens) is over.
+                            if (mainAberta && !Application.OpenForms.Cast<Form>().Any(o => o.Modal))
+                                f.Close();
+                            mainAberta = true;
+                        }
+                        else if (f.Modal)
+                        {
+                            mensagens.Add(Dialogos.Textos(f));
+                            f.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                timer.Start();
+                typeof(Login).Assembly.GetType("Caixa5.Program")
+                    .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { new string[0] });
+            }
+        }
+
+        private static void Acessa(Login login, string usuario, string senha)
+        {
+            ApoioTelas.Controle<TextBox>(login, "txtUsuario").Text = usuario;
+            ApoioTelas.Controle<TextBox>(login, "txtSenha").Text = senha;
+            ApoioTelas.Clica(login, "btnAcessar");
+        }
+
+        [Fact]
+        public void CaixaEntraEChegaATelaPrincipal()
+        {
+            Inicia(login => Acessa(login, "caixa", "1234"));
+
+            Assert.True(mainAberta, string.Join("\n", mensagens));
+            Assert.Equal(1, SetupCaixa.VG_IdUsuarioCaixa);
+            Assert.Equal("DR0911BR000000123456", SetupCaixa.VG_stNumeroSerie);
+            Assert.True(File.Exists(Dispositivo.Arquivo(Path.Combine("Diversos", "Configuracoes.xml"))));
+            Assert.NotEmpty(SetupCaixa.VG_lstFormasPagamento);
+        }
+
+        [Fact]
+        public void SenhaErradaMostraAMensagemDoServidor()
+        {
+            Inicia(login =>
+            {
+                Acessa(login, "caixa", "errada");
+                ApoioTelas.Clica(login, "btnSair");
+            });
+
+            Assert.False(mainAberta);
+            Assert.Contains(mensagens, m => m.Contains("Usuário ou senha inválidos!"));
+        }
+
+        [Fact]
+        public void SemFilialEscolhidaOLoginFalha()
+        {
+            Inicia(login =>
+            {
+                Acessa(login, "vendedor", "1234");
+                ApoioTelas.Controle<ComboBox>(login, "cbbValor").SelectedIndex = -1;
+                ApoioTelas.Clica(login, "btnAcessar");
+            });
+
+            Assert.False(mainAberta);
+            Assert.Equal(0, SetupCaixa.VG_IdFilial);
+            Assert.Contains(mensagens, m => m.Contains("Falha ao realizar o login"));
+        }
+    }
+}
