@@ -22,7 +22,6 @@
 #define _GNU_SOURCE
 #include "comum.h"
 
-#include <ctype.h>
 #include <stdarg.h>
 #include <stdlib.h>
 #include <string.h>
@@ -164,27 +163,6 @@ static void registra(void)
 
 /* ---- receipts and results ---- */
 
-static int luhn(const char *numero)
-{
-    int soma = 0, dobra = 0, i;
-    for (i = (int)strlen(numero) - 1; i >= 0; i--, dobra = !dobra) {
-        int d = numero[i] - '0';
-        if (dobra && (d *= 2) > 9)
-            d -= 9;
-        soma += d;
-    }
-    return soma % 10 == 0;
-}
-
-static int so_digitos(const char *s, int min, int max)
-{
-    int n = 0;
-    for (; *s; s++, n++)
-        if (!isdigit((unsigned char)*s))
-            return 0;
-    return n >= min && n <= max;
-}
-
 static const char *nome_modalidade(const Transacao *x)
 {
     if (x->tipo == 'R' && !strncmp(x->modalidade, "98", 2))
@@ -224,7 +202,7 @@ static void autoriza(const Transacao *original)
     char texto[1200];
     long long soma = t.valor;
     const char *c;
-    if (t.tipo != 'C' && t.cartao[0] && !luhn(t.cartao)) {
+    if (t.tipo != 'C' && t.cartao[0] && !comum_luhn(t.cartao)) {
         passo(22, 0, 0, 0, 0, "Transacao negada: cartao invalido");
         final = NEGADA;
         return;
@@ -293,7 +271,7 @@ static int responde(int pergunta, const char *r)
     int n = atoi(r);
     switch (pergunta) {
     case P_FORMA:
-        if (n < 1 || n > 4 || !so_digitos(r, 1, 1))
+        if (n < 1 || n > 4 || !comum_so_digitos(r, 1, 1))
             return 0;
         strcpy(t.modalidade, n == 3 ? "0100" : n == 4 ? "0300" : n == 2 ? "0201" : "0200");
         if (n == 2)
@@ -309,7 +287,7 @@ static int responde(int pergunta, const char *r)
             pede_cartao();
         return 1;
     case P_PARCELAS:
-        if (!so_digitos(r, 1, 2) || n < 2 || n > 12) {
+        if (!comum_so_digitos(r, 1, 2) || n < 2 || n > 12) {
             passo(22, 0, 0, 0, 0, "Numero de parcelas invalido: %s", r);
             final = NEGADA;
             return 1;
@@ -318,7 +296,7 @@ static int responde(int pergunta, const char *r)
         pede_cartao();
         return 1;
     case P_CARTAO:
-        if (!so_digitos(r, 13, 19))
+        if (!comum_so_digitos(r, 13, 19))
             return 0;
         strcpy(t.cartao, r);
         passo(3, 0, 0, 0, 0, "%s", strncmp(t.modalidade, "01", 2) ? "Aguarde, consultando o emissor"
@@ -347,7 +325,7 @@ static int responde(int pergunta, const char *r)
             return 0;
         return 1;
     case P_DOC:
-        if (!so_digitos(r, 1, 12))
+        if (!comum_so_digitos(r, 1, 12))
             return 0;
         if (!busca(r, &original)) {
             passo(22, 0, 0, 0, 0, "Documento %s nao encontrado", r);
@@ -376,13 +354,13 @@ static int responde(int pergunta, const char *r)
         autoriza(&original);
         return 1;
     case P_OPERADORA:
-        if (n < 1 || n > 3 || !so_digitos(r, 1, 1))
+        if (n < 1 || n > 3 || !comum_so_digitos(r, 1, 1))
             return 0;
         t.ref = n; /* a recharge keeps its operator in ref */
         passo(30, 0, 10, 11, P_FONE, "Forneca o numero do DDD (2 digitos) e do celular");
         return 1;
     case P_FONE:
-        if (!so_digitos(r, 10, 11))
+        if (!comum_so_digitos(r, 10, 11))
             return 0;
         strcpy(t.fone, r);
         passo(34, 0, 1, 12, P_VALOR_REC, "Forneca o valor da recarga (R$ 10,00 a R$ 100,00, multiplo de R$ 5,00)");
@@ -396,7 +374,7 @@ static int responde(int pergunta, const char *r)
         passo(21, 0, 1, 1, P_PAGAMENTO, "1:Dinheiro;2:Cartao de debito;3:Cartao de credito");
         return 1;
     case P_PAGAMENTO:
-        if (n < 1 || n > 3 || !so_digitos(r, 1, 1))
+        if (n < 1 || n > 3 || !comum_so_digitos(r, 1, 1))
             return 0;
         strcpy(t.modalidade, n == 1 ? "9800" : n == 2 ? "0100" : "0200");
         if (n == 1)

@@ -4,6 +4,7 @@
 #define _GNU_SOURCE
 #include "comum.h"
 
+#include <ctype.h>
 #include <dlfcn.h>
 #include <fcntl.h>
 #include <stdint.h>
@@ -232,6 +233,27 @@ char *comum_base64(const unsigned char *dados, size_t tamanho)
 }
 
 /* ---- numbers ----------------------------------------------------------------------------- */
+
+int comum_luhn(const char *numero)
+{
+    int soma = 0, dobra = 0, i;
+    for (i = (int)strlen(numero) - 1; i >= 0; i--, dobra = !dobra) {
+        int d = numero[i] - '0';
+        if (dobra && (d *= 2) > 9)
+            d -= 9;
+        soma += d;
+    }
+    return soma % 10 == 0;
+}
+
+int comum_so_digitos(const char *s, int min, int max)
+{
+    int n = 0;
+    for (; *s; s++, n++)
+        if (!isdigit((unsigned char)*s))
+            return 0;
+    return n >= min && n <= max;
+}
 
 int comum_decimal(const char *texto, int casas, long long *valor)
 {

@@ -48,6 +48,11 @@ int comum_decimal(const char *texto, int casas, long long *valor);
 /* Value scaled by 100 as "1234,56" (separador ',') or "1234.56". */
 void comum_moeda(long long centavos, char separador, char *saida, size_t tamanho);
 
+/* 1 if the digits of numero pass the Luhn check (card numbers). */
+int comum_luhn(const char *numero);
+/* 1 if s is only digits, from min to max of them. */
+int comum_so_digitos(const char *s, int min, int max);
+
 /* Current local time. */
 struct tm comum_agora(void);
 /* Current local time as the number yyyyMMddHHmmss. */

@@ -19,7 +19,6 @@
 #define _GNU_SOURCE
 #include "comum.h"
 
-#include <ctype.h>
 #include <stdarg.h>
 #include <stdlib.h>
 #include <string.h>
@@ -123,15 +122,6 @@ static void etapa(int onde, int cod, int hab, const char *op1, const char *op2)
     snprintf(fila[onde].op2, 64, "%s", op2);
 }
 #define ETAPA(cod, hab, op1, op2) etapa(nfila, cod, hab, op1, op2)
-
-static int so_digitos(const char *s, int min, int max)
-{
-    int n = 0;
-    for (; *s; s++, n++)
-        if (!isdigit((unsigned char)*s))
-            return 0;
-    return n >= min && n <= max;
-}
 
 /* ---- transactions file ---- */
 
@@ -255,23 +245,11 @@ static void cupom(char *s, size_t n, const Tr *x, const char *via)
 
 /* ---- the host ---- */
 
-static int luhn(const char *numero)
-{
-    int soma = 0, dobra = 0, i;
-    for (i = (int)strlen(numero) - 1; i >= 0; i--, dobra = !dobra) {
-        int d = numero[i] - '0';
-        if (dobra && (d *= 2) > 9)
-            d -= 9;
-        soma += d;
-    }
-    return soma % 10 == 0;
-}
-
 static void autoriza(void)
 {
     static Tr v[MAX_TR];
     int fd, n, i;
-    if ((t.tipo == 'C' || t.tipo == 'D') && !luhn(t.cartao)) {
+    if ((t.tipo == 'C' || t.tipo == 'D') && !comum_luhn(t.cartao)) {
         mensagem("Transacao negada", "Cartao invalido");
         final = NEGADA, nfila = pos;
         return;
@@ -301,13 +279,13 @@ static int valida(int cod, const char *r)
     int n = atoi(r), i, total;
     switch (cod) {
     case 64512:
-        if (!so_digitos(r, 13, 19))
+        if (!comum_so_digitos(r, 13, 19))
             return mensagem("Cartao", "Numero de cartao invalido"), 0;
         strcpy(t.cartao, r);
         t.produto = r[0] - '0';
         return 1;
     case 64763:
-        return so_digitos(r, 3, 4) ? 1 : (mensagem("Cartao", "Codigo de seguranca invalido"), 0);
+        return comum_so_digitos(r, 3, 4) ? 1 : (mensagem("Cartao", "Codigo de seguranca invalido"), 0);
     case 64521:
         if (strcmp(r, "0") && strcmp(r, "1"))
             return mensagem("Pagamento", "Responda 1 (a vista) ou 0 (parcelado)"), 0;
@@ -315,13 +293,13 @@ static int valida(int cod, const char *r)
             etapa(pos + 1, 64526, 1, "Parcelado", "Quantidade de parcelas");
         return 1;
     case 64526:
-        if (so_digitos(r, 1, 2) && n >= 2 && n <= 12)
+        if (comum_so_digitos(r, 1, 2) && n >= 2 && n <= 12)
             t.parcelas = n;
         else
             mensagem("Transacao negada", "Quantidade de parcelas invalida: %s", r), final = NEGADA, nfila = pos + 1;
         return 1;
     case 64564:
-        return so_digitos(r, 1, 12) && valor == t.valor ? 1 : (mensagem("Valor", "Valor divergente: %s", r), 0);
+        return comum_so_digitos(r, 1, 12) && valor == t.valor ? 1 : (mensagem("Valor", "Valor divergente: %s", r), 0);
     case 64530:
         for (total = lista(v), i = total - 1; i >= 0; i--)
             if (v[i].estado == 'C' && v[i].tipo != 'X' && v[i].tipo != 'R' && !strcmp(campo(&v[i], 0, 21, controle), r) &&
@@ -335,16 +313,16 @@ static int valida(int cod, const char *r)
         etapa(pos + 1, 64767, 1, "Cancelamento da transacao", texto);
         return 1;
     case 64624:
-        if (!so_digitos(r, 1, 1) || n < 1 || n > 3)
+        if (!comum_so_digitos(r, 1, 1) || n < 1 || n > 3)
             return mensagem("Recarga", "Operadora invalida: %s", r), 0;
         t.oper = n;
         return 1;
     case 64625:
-        return so_digitos(r, 2, 2) ? (strcpy(t.ddd, r), 1) : (mensagem("Recarga", "DDD invalido"), 0);
+        return comum_so_digitos(r, 2, 2) ? (strcpy(t.ddd, r), 1) : (mensagem("Recarga", "DDD invalido"), 0);
     case 64626:
-        return so_digitos(r, 8, 9) ? (strcpy(t.fone, r), 1) : (mensagem("Recarga", "Numero de celular invalido"), 0);
+        return comum_so_digitos(r, 8, 9) ? (strcpy(t.fone, r), 1) : (mensagem("Recarga", "Numero de celular invalido"), 0);
     case 64558:
-        if (!so_digitos(r, 1, 12) || !permitido(t.oper, valor))
+        if (!comum_so_digitos(r, 1, 12) || !permitido(t.oper, valor))
             return mensagem("Recarga", "Valor nao permitido para a operadora: %s", r), 0;
         t.valor = valor;
         return 1;
@@ -365,7 +343,7 @@ static int inicia(char tipo, const char *valor)
         return NAO_INICIALIZADA;
     memset(&t, 0, sizeof t);
     t.tipo = tipo, t.parcelas = 1;
-    if (valor && (!so_digitos(valor, 1, 12) || (t.valor = atoll(valor)) <= 0))
+    if (valor && (!comum_so_digitos(valor, 1, 12) || (t.valor = atoll(valor)) <= 0))
         return PARAMETRO_INVALIDO;
     strftime(t.data, sizeof t.data, "%Y%m%d", &agora);
     strftime(t.hora, sizeof t.hora, "%H%M%S", &agora);
@@ -385,8 +363,8 @@ static void fim_cartao(void)
 
 EXPORTA int ScopeOpen(const char *modo, const char *codigo_empresa, const char *codigo_filial, const char *pdv)
 {
-    if (!modo || strcmp(modo, "2") || !so_digitos(codigo_empresa, 1, 8) || !so_digitos(codigo_filial, 1, 8) ||
-        !so_digitos(pdv, 1, 3))
+    if (!modo || strcmp(modo, "2") || !comum_so_digitos(codigo_empresa, 1, 8) || !comum_so_digitos(codigo_filial, 1, 8) ||
+        !comum_so_digitos(pdv, 1, 3))
         return PARAMETRO_INVALIDO;
     strcpy(empresa, codigo_empresa);
     strcpy(filial, codigo_filial);
