@@ -16,6 +16,21 @@ namespace Caixa5.Tests
 
         public static void Clica(Form f, string botao) => Controle<Button>(f, botao).PerformClick();
 
+        public static void Processa()
+        {
+            for (int i = 0; i < 5; i++) Application.DoEvents();
+        }
+
+        /// <summary>Opens a screen as Main does (at the content area, modeless here so the test drives it).</summary>
+        public static T Abre<T>(T form) where T : Form
+        {
+            form.Location = new System.Drawing.Point(200, 73);
+            form.StartPosition = FormStartPosition.Manual;
+            form.Show();
+            Processa();
+            return form;
+        }
+
         /// <summary>SetupCaixa as the login of the seed's cashier (filial 1, no ECF) sets it, with
         /// the culture Program.Main sets and the base directory an executable has.</summary>
         public static void Login()

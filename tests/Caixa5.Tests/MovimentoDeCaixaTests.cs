@@ -1,11 +1,10 @@
 using System;
-using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Caixa5.Geral;
 using Caixa5.wsCaixa;
 using Xunit;
+using static Caixa5.Tests.ApoioTelas;
 
 namespace Caixa5.Tests
 {
@@ -19,16 +18,7 @@ namespace Caixa5.Tests
         readonly wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
         readonly SegurancaClientes auth = new AutenticacaoWsCaixa().AutenticacaoWs();
 
-        public MovimentoDeCaixaTests()
-        {
-            // As Program.Main and the login leave them.
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
-            SetupCaixa.VG_stCorOperadora = "TIM";
-            SetupCaixa.VG_stBase = Base;
-            SetupCaixa.VG_IdFilial = 1;
-            SetupCaixa.VG_IdUsuarioCaixa = 1;
-            SetupCaixa.VG_Online = true;
-        }
+        public MovimentoDeCaixaTests() => Login();
 
         /// <summary>Closes the cashier's open movement, if any, and opens a new one with nothing in it,
         /// as the menu "Abertura de Caixa" keeps it in SetupCaixa.</summary>
@@ -44,16 +34,6 @@ namespace Caixa5.Tests
 
         void Registra(string operacao, string valor) =>
             Assert.Equal("00", ws.GravaRegistroManual(auth, Base, 1, operacao, valor, operacao + "0000", "Teste", 1).stErro);
-
-        static T Controle<T>(Form form, string nome) where T : Control => (T)form.Controls.Find(nome, true).Single();
-
-        /// <summary>Shows the form and lets its Shown handler run.</summary>
-        static T Abre<T>(T form) where T : Form
-        {
-            form.Show();
-            for (int i = 0; i < 5; i++) Application.DoEvents();
-            return form;
-        }
 
         [Fact]
         public void FechamentoFechaOMovimentoComTransferenciaEMaloteDoSaldoEmDinheiro()

@@ -9,14 +9,12 @@ namespace Caixa5.Tests
     /// </summary>
     static class Operador
     {
-        public static T Controle<T>(Form form, string nome) where T : Control => (T)form.Controls.Find(nome, true).Single();
-
         public static void Menu(Form form, string item) =>
             ((MenuStrip)form.Controls.Find("menuSitef", true).Single()).Items[item].PerformClick();
 
         public static void Digita(Form form, string caixa, string texto)
         {
-            var controle = Controle<TextBox>(form, caixa);
+            var controle = ApoioTelas.Controle<TextBox>(form, caixa);
             controle.Text = texto;
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(controle, new object[] { new KeyEventArgs(Keys.Return) });

@@ -67,21 +67,6 @@ namespace Caixa5.Tests
         static object Privado<T>(string metodo) =>
             typeof(T).GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(FormatterServices.GetUninitializedObject(typeof(T)), null);
 
-        static void Processa()
-        {
-            for (int i = 0; i < 5; i++) Application.DoEvents();
-        }
-
-        /// <summary>Opens a screen as Main does (at the content area, modeless here so the test drives it).</summary>
-        static T Abre<T>(T form) where T : Form
-        {
-            form.Location = new System.Drawing.Point(200, 73);
-            form.StartPosition = FormStartPosition.Manual;
-            form.Show();
-            Processa();
-            return form;
-        }
-
         /// <summary>A new pending order entered through the till's order code.</summary>
         static string NovoPedido(string referencia, int qtde) =>
             PedidoCaixa.GeraPedido(2, "", 0, new[] { new KeyValuePair<string, int>(referencia, qtde) });

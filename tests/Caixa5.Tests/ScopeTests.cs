@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Xml;
 using Caixa5.Geral;
 using Xunit;
+using static Caixa5.Tests.ApoioTelas;
 using static Caixa5.Tests.Operador;
 
 namespace Caixa5.Tests

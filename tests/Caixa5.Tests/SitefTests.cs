@@ -5,6 +5,7 @@ using System.Xml;
 using System.Windows.Forms;
 using Caixa5.Geral;
 using Xunit;
+using static Caixa5.Tests.ApoioTelas;
 using static Caixa5.Tests.Operador;
 
 namespace Caixa5.Tests
