@@ -42,7 +42,7 @@ namespace Caixa5
 
 		private void btnFechar_Click(object sender, EventArgs e)
 		{
-            Dispose();
+            Close();
 		}
 
 		private void DocFiscal_Shown(object sender, EventArgs e)
@@ -148,7 +148,7 @@ namespace Caixa5
                         if (!stRetorno.Equals(string.Empty))
                         {
                             MessageBox.Show(stRetorno, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            this.Dispose();
+                            this.Close();
                             return;
                         }
                         else
@@ -157,7 +157,7 @@ namespace Caixa5
                             item.AtualizaNumeroCupom(segurancaClientes, SetupCaixa.VG_stBase, Convert.ToInt32(data.Rows[0]["tbCupomFiscal_id"]), emitirCupom.COO);
 
                             MessageBox.Show("Operação executada com sucesso!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                            this.Dispose();
+                            this.Close();
                             return;
                         }
                     }
@@ -165,14 +165,14 @@ namespace Caixa5
                 else
                 {
                     MessageBox.Show("Não foi possível consultar os dados do cupom fiscal!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    this.Dispose();
+                    this.Close();
                     return;
                 }
             }
             else
             {
                 MessageBox.Show("Operação executada com sucesso!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -180,7 +180,7 @@ namespace Caixa5
         {
             if (e.KeyCode == Keys.Escape)
             {
-                Dispose();
+                Close();
             }
             else if (e.KeyCode == Keys.F9)
             {
@@ -293,7 +293,7 @@ namespace Caixa5
 
             MessageBox.Show(string.Format("Documentos emitidos com sucesso: {0} | Documentos não emitidos: {1}", emitidos, naoEmitidos), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             // The form closes after the summary whatever the counts were.
-            Dispose();
+            Close();
         }
 
         /// <summary>

@@ -1105,7 +1105,7 @@ namespace Caixa5
               // reads EstornaTudo.
               dadosScope.EstornaTudo = true;
             }
-            base.Dispose();
+            Close();
           }
           else
           {
@@ -1176,7 +1176,8 @@ namespace Caixa5
             emiteCupom.Location = new Point(Location.X, Location.Y + 220);
             emiteCupom.StartPosition = FormStartPosition.Manual;
             emiteCupom.ShowDialog();
-            base.Dispose();
+            emiteCupom.Dispose();
+            Close();
           }
           else
           {

@@ -467,7 +467,7 @@ namespace Caixa5
                         //Define EstornaTudo para realizar o estorno da transação
                         dadosSitef.EstornaTudo = true;
                     }
-                    this.Dispose();
+                    this.Close();
                 }
                 else
                 {
@@ -842,6 +842,7 @@ namespace Caixa5
             cupom.Location = new System.Drawing.Point(Location.X, Location.Y + 220);
             cupom.StartPosition = FormStartPosition.Manual;
             cupom.ShowDialog();
+            cupom.Dispose();
         }
 
         #endregion

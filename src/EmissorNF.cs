@@ -84,7 +84,7 @@ namespace Caixa5
 
             MessageBox.Show(nfe.Mensagem, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
             AbreDanfe(nfe);
-            this.Dispose();
+            this.Close();
         }
 
         private void btnVisualizar_Click(object sender, EventArgs e)
@@ -127,7 +127,7 @@ namespace Caixa5
             }
 
             MessageBox.Show(ret.stMensagemRetorno, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            this.Dispose();
+            this.Close();
         }
 
         /// <summary>
@@ -156,7 +156,7 @@ namespace Caixa5
 
         private void btnSair_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void EmissorNF_KeyDown(object sender, KeyEventArgs e)

@@ -348,9 +348,9 @@ namespace Caixa5
         private void btnConfirmar_Click(object sender, EventArgs e)
         {
             EmiteCupom();
-            // The form is disposed after EmiteCupom returns, whatever the outcome, so there is no
+            // The form is closed after EmiteCupom returns, whatever the outcome, so there is no
             // second attempt from this screen.
-            this.Dispose();
+            this.Close();
         }
 
         /// <summary>

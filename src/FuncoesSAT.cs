@@ -101,8 +101,7 @@ namespace Caixa5
 
         private void btnSair_Click(object sender, EventArgs e)
         {
-            // Disposing the form closes it and releases its controls through Dispose(bool).
-            this.Dispose();
+            this.Close();
         }
         
         private void btnExecRelMovimento_Click(object sender, EventArgs e)

@@ -67,7 +67,7 @@ namespace Caixa5
         private void btnSair_Click(object sender, EventArgs e)
         {
             // Escape reaches here through KeyPreview and PerformClick.
-            this.Dispose();
+            this.Close();
         }
 
         private void CarregaNotasFiscais()
@@ -160,6 +160,7 @@ namespace Caixa5
             // string would make Substring throw.
             EmissorNF emissorNF = new EmissorNF(Convert.ToInt32(dgNotasFiscais.Rows[e.RowIndex].Cells["ID"].Value), dgNotasFiscais.Rows[e.RowIndex].Cells["status"].Value.ToString().Substring(0, 1), false);
             emissorNF.ShowDialog();
+            emissorNF.Dispose();
             // The list is reloaded after the dialog closes, so an invoice issued there shows its
             // new status.
             CarregaNotasFiscais();
@@ -171,6 +172,7 @@ namespace Caixa5
             formNFECF.Location = new Point(this.Location.X, this.Location.Y);
             formNFECF.StartPosition = FormStartPosition.Manual;
             formNFECF.ShowDialog();
+            formNFECF.Dispose();
         }
 
         private void btnDocFiscal_Click(object sender, EventArgs e)
@@ -179,6 +181,7 @@ namespace Caixa5
             formDocFiscal.Location = new Point(this.Location.X, this.Location.Y);
             formDocFiscal.StartPosition = FormStartPosition.Manual;
             formDocFiscal.ShowDialog();
+            formDocFiscal.Dispose();
         }
 
         private void ListaNotasFiscais_KeyDown(object sender, KeyEventArgs e)

@@ -87,6 +87,7 @@ namespace Caixa5
             // blocks, the item stays highlighted while the dialog is open.
             AlteraCorMenu(recebimentoToolStripMenuItem, true);
             fPesquisaPedido.ShowDialog();
+            fPesquisaPedido.Dispose();
             AlteraCorMenu(recebimentoToolStripMenuItem, false);
         }
 
@@ -101,6 +102,7 @@ namespace Caixa5
             fMovimentoCaixa.Location = new Point(Location.X + 200, Location.Y + 73);
             fMovimentoCaixa.StartPosition = FormStartPosition.Manual;
             fMovimentoCaixa.ShowDialog();
+            fMovimentoCaixa.Dispose();
         }
 
         private void Main_Load(object sender, EventArgs e)
@@ -307,6 +309,7 @@ namespace Caixa5
                     pComanda.main = this;
                     AlteraCorMenu(pedidoVendaToolStripMenuItem, true);
                     pComanda.ShowDialog();
+                    pComanda.Dispose();
                     AlteraCorMenu(pedidoVendaToolStripMenuItem, false);
                     return;
                 }
@@ -317,6 +320,7 @@ namespace Caixa5
             pPedido.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(pedidoVendaToolStripMenuItem, true);
             pPedido.ShowDialog();
+            pPedido.Dispose();
             AlteraCorMenu(pedidoVendaToolStripMenuItem, false);
         }
 
@@ -340,6 +344,7 @@ namespace Caixa5
             pFechamentoCaixa.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(fechamentoDeCaixaToolStripMenuItem, true);
             pFechamentoCaixa.ShowDialog();
+            pFechamentoCaixa.Dispose();
             AlteraCorMenu(fechamentoDeCaixaToolStripMenuItem, false);
         }
 
@@ -374,6 +379,7 @@ namespace Caixa5
                     AlteraCorMenu(funçõesSitefToolStripMenuItem, true);
                     
                     fEfPagSitef.ShowDialog();
+                    fEfPagSitef.Dispose();
 
                     AlteraCorMenu(funçõesSitefToolStripMenuItem, false);
 
@@ -387,6 +393,7 @@ namespace Caixa5
                     AlteraCorMenu(funçõesSitefToolStripMenuItem, true);
 
                     fEfPagScope.ShowDialog();
+                    fEfPagScope.Dispose();
 
                     AlteraCorMenu(funçõesSitefToolStripMenuItem, false);
 
@@ -409,6 +416,7 @@ namespace Caixa5
             registroManual.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(registroManualToolStripMenuItem, true);
             registroManual.ShowDialog();
+            registroManual.Dispose();
             AlteraCorMenu(registroManualToolStripMenuItem, false);
         }
 
@@ -419,6 +427,7 @@ namespace Caixa5
             fCancelaVenda.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(cancelamentoToolStripMenuItem, true);
             fCancelaVenda.ShowDialog();
+            fCancelaVenda.Dispose();
             AlteraCorMenu(cancelamentoToolStripMenuItem, false);
         }
 
@@ -435,6 +444,7 @@ namespace Caixa5
             fNotasFiscais.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(emissorNFtoolStripMenuItem, true);
             fNotasFiscais.ShowDialog();
+            fNotasFiscais.Dispose();
             AlteraCorMenu(emissorNFtoolStripMenuItem, false);
         }
 
@@ -451,6 +461,7 @@ namespace Caixa5
             fFuncoesECF.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(funcoesECFlToolStripMenuItem, true);
             fFuncoesECF.ShowDialog();
+            fFuncoesECF.Dispose();
             AlteraCorMenu(funcoesECFlToolStripMenuItem, false);
 
         }
@@ -481,6 +492,7 @@ namespace Caixa5
             fRelMovimentoCaixa.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(movimentoCaixatoolStripMenuItem, true);
             fRelMovimentoCaixa.ShowDialog();
+            fRelMovimentoCaixa.Dispose();
             AlteraCorMenu(movimentoCaixatoolStripMenuItem, false);
         }
 
@@ -491,6 +503,7 @@ namespace Caixa5
             fRelCartaCredito.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(cartaCreditotoolStripMenuItem, true);
             fRelCartaCredito.ShowDialog();
+            fRelCartaCredito.Dispose();
             AlteraCorMenu(cartaCreditotoolStripMenuItem, false);
         }
 
@@ -554,6 +567,7 @@ namespace Caixa5
             pPedido.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(recargaManualToolStripMenuItem, true);
             pPedido.ShowDialog();
+            pPedido.Dispose();
             AlteraCorMenu(recargaManualToolStripMenuItem, false);
         }
 
@@ -573,6 +587,7 @@ namespace Caixa5
                 propagandaRecarga.Location = new Point(Location.X + 200, Location.Y + 73);
                 propagandaRecarga.StartPosition = FormStartPosition.Manual;
                 propagandaRecarga.ShowDialog();
+                propagandaRecarga.Dispose();
 
                 AlteraCorMenu(recargaGwCelToolStripMenuItem, false);
             }
@@ -629,6 +644,7 @@ namespace Caixa5
                         fEfetuaPagamento.StartPosition = FormStartPosition.Manual;
                         AlteraCorMenu(recargaGwCelToolStripMenuItem, true);
                         fEfetuaPagamento.ShowDialog();
+                        fEfetuaPagamento.Dispose();
                         AlteraCorMenu(recargaGwCelToolStripMenuItem, false);
 
                         break;
@@ -645,6 +661,7 @@ namespace Caixa5
                         fEfetuaPagamentoScope.StartPosition = FormStartPosition.Manual;
                         AlteraCorMenu(recargaGwCelToolStripMenuItem, true);
                         fEfetuaPagamentoScope.ShowDialog();
+                        fEfetuaPagamentoScope.Dispose();
                         AlteraCorMenu(recargaGwCelToolStripMenuItem, false);
 
                         break;
@@ -660,6 +677,7 @@ namespace Caixa5
             fFuncoesSat.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(FuncoesSatToolStripMenuItem, true);
             fFuncoesSat.ShowDialog();
+            fFuncoesSat.Dispose();
             AlteraCorMenu(FuncoesSatToolStripMenuItem, false);
         }
 
@@ -708,6 +726,7 @@ namespace Caixa5
             fSintegraSped.StartPosition = FormStartPosition.Manual;
             AlteraCorMenu(recargaManualToolStripMenuItem, true);
             fSintegraSped.ShowDialog();
+            fSintegraSped.Dispose();
             AlteraCorMenu(arquivosFiscaisToolStripMenuItem1, false);
         }
 
@@ -765,6 +784,7 @@ namespace Caixa5
                     pPedido.StartPosition = FormStartPosition.Manual;
                     AlteraCorMenu(recargaManualToolStripMenuItem, true);
                     pPedido.ShowDialog();
+                    pPedido.Dispose();
                     AlteraCorMenu(recargaManualToolStripMenuItem, false);
                     return true;
                 }

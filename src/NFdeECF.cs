@@ -74,12 +74,12 @@ namespace Caixa5
             }
 
             MessageBox.Show(ret.stMensagemRetorno, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            this.Dispose();
+            this.Close();
         }
 
         private void btnSair_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void NFdeECF_KeyDown(object sender, KeyEventArgs e)

@@ -93,7 +93,7 @@ namespace Caixa5
             }
 
             MessageBox.Show("Recarga registrada com sucesso!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
-            this.Dispose();
+            this.Close();
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace Caixa5
 
         private void btnSair_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void PedidoRecarga_KeyDown(object sender, KeyEventArgs e)

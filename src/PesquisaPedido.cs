@@ -251,8 +251,7 @@ namespace Caixa5
             fPagamento.Location = Location;
             fPagamento.StartPosition = FormStartPosition.Manual;
             fPagamento.ShowDialog();
-            // The TEF forms end a sale with Dispose, which under Mono leaves this form disabled.
-            Enabled = true;
+            fPagamento.Dispose();
 
             if (dadosTef.EstornaTudo)
             {
@@ -335,6 +334,7 @@ namespace Caixa5
             fPitzi.Location = Location;
             fPitzi.StartPosition = FormStartPosition.Manual;
             fPitzi.ShowDialog();
+            fPitzi.Dispose();
         }
 
         private void btnReceber_Click(object sender, EventArgs e)

@@ -140,7 +140,9 @@ namespace Caixa5
                 var login = new Login();
 
                 // Main runs only after login returns OK; any other result ends the application.
-                if (login.ShowDialog() == DialogResult.OK)
+                DialogResult resultado = login.ShowDialog();
+                login.Dispose();
+                if (resultado == DialogResult.OK)
                 {
                     Application.Run(new Main());
                     return;

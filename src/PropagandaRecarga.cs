@@ -25,7 +25,7 @@ namespace Caixa5
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void PropagandaRecarga_KeyDown(object sender, KeyEventArgs e)

@@ -86,6 +86,7 @@ namespace Caixa5
             cupom.Location = new Point(Location.X, Location.Y + 220);
             cupom.StartPosition = FormStartPosition.Manual;
             cupom.ShowDialog();
+            cupom.Dispose();
 
             CarregaRecargas();
         }
@@ -112,7 +113,7 @@ namespace Caixa5
 
         private void btnSair_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void RecargasPendentes_KeyDown(object sender, KeyEventArgs e)

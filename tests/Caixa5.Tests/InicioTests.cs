@@ -19,9 +19,10 @@ namespace Caixa5.Tests
 
         /// <summary>
         /// Runs Program.Main with SetupCaixa as a new process has it: conduz acts on the login
-        /// window, every other dialog is answered OK and the main window is closed once shown.
+        /// window, naTela on the main window once shown (which is then closed), resposta answers
+        /// every other dialog (OK by default).
         /// </summary>
-        private void Inicia(Action<Login> conduz)
+        private void Inicia(Action<Login> conduz, Action<Main> naTela = null, Func<Form, DialogResult> resposta = null)
         {
             Dispositivo.Prepara();
             typeof(SetupCaixa).TypeInitializer.Invoke(null, null);
@@ -37,17 +38,21 @@ namespace Caixa5.Tests
                             if (conduzidos.Add(f))
                                 f.BeginInvoke((Action)(() => conduz(login)));
                         }
-                        else if (f is Main)
+                        else if (f is Main main)
                         {
-                            // Closed on a later tick, once its Load (and the dialogs it opens) is over.
+                            // Acted on, then closed, on later ticks, once its Load (and the dialogs it opens) is over.
                             if (mainAberta && !Application.OpenForms.Cast<Form>().Any(o => o.Modal))
-                                f.Close();
+                            {
+                                var acao = naTela ?? (m => m.Close());
+                                naTela = null;
+                                f.BeginInvoke(acao, main);
+                            }
                             mainAberta = true;
                         }
                         else if (f.Modal)
                         {
                             mensagens.Add(Dialogos.Textos(f));
-                            f.DialogResult = DialogResult.OK;
+                            f.DialogResult = resposta?.Invoke(f) ?? DialogResult.OK;
                         }
                     }
                 };
@@ -75,6 +80,29 @@ namespace Caixa5.Tests
             Assert.Equal("DR0911BR000000123456", SetupCaixa.VG_stNumeroSerie);
             Assert.True(File.Exists(Dispositivo.Arquivo(Path.Combine("Diversos", "Configuracoes.xml"))));
             Assert.NotEmpty(SetupCaixa.VG_lstFormasPagamento);
+        }
+
+        /// <summary>Main at the size it is drawn for shows all its side menu; a dialog left with
+        /// Sair gives Main back and is disposed.</summary>
+        [Fact]
+        public void TelaPrincipalMostraOMenuInteiroEVoltaDeUmDialogo()
+        {
+            var foraDoMenu = new List<string>();
+            bool? habilitada = null;
+            FuncoesSAT sat = null;
+            Inicia(login => Acessa(login, "caixa", "1234"), main =>
+            {
+                var menu = ApoioTelas.Controle<MenuStrip>(main, "MenuPrincipal");
+                foraDoMenu.AddRange(menu.Items.Cast<ToolStripItem>().Where(i => i.Available && !menu.ClientRectangle.Contains(i.Bounds)).Select(i => i.Text));
+                menu.Items["FuncoesSatToolStripMenuItem"].PerformClick();
+                habilitada = main.Enabled;
+                main.Enabled = true; // Mono closes no disabled window
+                main.Close();
+            }, ApoioTelas.Conduz<FuncoesSAT>(f => ApoioTelas.Clica(sat = f, "btnSair")));
+
+            Assert.Empty(foraDoMenu);
+            Assert.True(habilitada);
+            Assert.True(sat.IsDisposed);
         }
 
         [Fact]
