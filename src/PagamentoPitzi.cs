@@ -188,7 +188,9 @@ namespace Caixa5
                          BomPara = xmlAlteracaoStatus.CreateAttribute("bomPara"),
                          Cheque = xmlAlteracaoStatus.CreateAttribute("cheque"),
                          Voucher = xmlAlteracaoStatus.CreateAttribute("voucher"),
-                         numeroCartaCredito = xmlAlteracaoStatus.CreateAttribute("numeroCartaCredito");
+                         numeroCartaCredito = xmlAlteracaoStatus.CreateAttribute("numeroCartaCredito"),
+                         controleTef = xmlAlteracaoStatus.CreateAttribute("controleTef"),
+                         pixOrder = xmlAlteracaoStatus.CreateAttribute("pixOrder");
 
             atributoFormaPagamento.Value = this.formaPagamento.IdForma.ToString();
             // ToString uses the current culture, so the decimal separator follows the machine
@@ -220,6 +222,8 @@ namespace Caixa5
             nodeReceCartao.Attributes.Append(Cheque);
             nodeReceCartao.Attributes.Append(Voucher);
             nodeReceCartao.Attributes.Append(numeroCartaCredito);
+            nodeReceCartao.Attributes.Append(controleTef);
+            nodeReceCartao.Attributes.Append(pixOrder);
             nodeFormaPagamento.AppendChild(nodeReceCartao);
 
             xmlAlteracaoStatus.Save(string.Format("{0}{1}{2}{3}", AppDomain.CurrentDomain.BaseDirectory, @"\Recebido\", this.pedidoVenda.NumeroPedido, ".xml"));

@@ -12,7 +12,8 @@ namespace BackOffice
     public static partial class Operacoes
     {
         /// <summary>The lines of a session: its opening balance and manual records (cash), then the
-        /// payments not cancelled of the orders received in it, each with its form of payment.</summary>
+        /// payments not cancelled of the orders received and the recharges sold in it, each with its
+        /// form of payment.</summary>
         static IEnumerable<(DateTime Data, string Descricao, string Forma, bool Dinheiro, decimal Valor)> Extrato(Movimento m)
         {
             string dinheiro = Linha("formaPagamento", "dinheiro = 'true'")["descricao"].ToString();
@@ -20,11 +21,13 @@ namespace BackOffice
             foreach (var registro in m.Registros)
                 yield return (registro.Data, (registro.Operacao == "SP" ? "Suprimento - " : "Sangria - ") + registro.Historico, dinheiro, true,
                     registro.Operacao == "SP" ? registro.Valor : -registro.Valor);
-            foreach (var recebido in Recebidos.Where(p => p.IdCaixa == m.Id))
-                foreach (var pagamento in recebido.Pagamentos.Where(p => !p.Cancelado))
+            var vendas = Recebidos.Where(p => p.IdCaixa == m.Id).Select(p => (Descricao: "Pedido " + p.Numero, p.Pagamentos))
+                .Concat(Recargas.Where(g => g.IdCaixa == m.Id).Select(g => (Descricao: "Recarga " + g.Gsm, g.Pagamentos)));
+            foreach (var venda in vendas)
+                foreach (var pagamento in venda.Pagamentos.Where(p => !p.Cancelado))
                 {
                     var forma = Linha("formaPagamento", $"idForma = '{pagamento.IdForma}'");
-                    yield return (pagamento.Data, "Pedido " + recebido.Numero, forma?["descricao"].ToString() ?? pagamento.IdForma,
+                    yield return (pagamento.Data, venda.Descricao, forma?["descricao"].ToString() ?? pagamento.IdForma,
                         Sim(forma, "dinheiro"), pagamento.Valor);
                 }
         }

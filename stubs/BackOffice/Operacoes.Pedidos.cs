@@ -88,6 +88,16 @@ namespace BackOffice
             };
             var movimento = Movimentos.FirstOrDefault(m => m.Aberto && m.IdFilial == recebido.IdFilial);
             recebido.IdCaixa = movimento?.Id ?? 0;
+            recebido.Pagamentos = Pagamentos(arquivo, recebido.Data, movimento);
+            Recebidos.Add(recebido);
+            return true;
+        }
+
+        /// <summary>The payments (recebimento rows) of an order file, dated data; their cash enters
+        /// the session given, if any.</summary>
+        static List<Pagamento> Pagamentos(XmlElement arquivo, DateTime data, Movimento movimento)
+        {
+            var pagamentos = new List<Pagamento>();
             foreach (XmlElement recebimento in arquivo.SelectNodes(".//*[local-name()='recebimento']"))
             {
                 var pagamento = new Pagamento
@@ -98,14 +108,13 @@ namespace BackOffice
                     Nsu = Campo(recebimento, "nsuHostCartao"),
                     Controle = Campo(recebimento, "controleTef"),
                     PixOrder = Campo(recebimento, "pixOrder"),
-                    Data = recebido.Data,
+                    Data = data,
                 };
-                recebido.Pagamentos.Add(pagamento);
+                pagamentos.Add(pagamento);
                 if (movimento != null && Sim(Linha("formaPagamento", $"idForma = '{pagamento.IdForma}'"), "dinheiro"))
                     movimento.Saldo += (double)pagamento.Valor;
             }
-            Recebidos.Add(recebido);
-            return true;
+            return pagamentos;
         }
 
         /// <summary>The received orders of the filial that match every filter given.</summary>

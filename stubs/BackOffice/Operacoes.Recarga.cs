@@ -1,5 +1,7 @@
 // Part of the stand-in for the program's back office: the phone recharges sold through TEF, as
-// the order file of RecargaPendente (Pedido/pedidoCliente, pedidoRecarga, recebimento).
+// the order file of RecargaPendente (Pedido/pedidoCliente, pedidoRecarga, recebimento); their
+// payments belong to the cashier's open session, as a received order's do.
+using System;
 using System.Collections.Generic;
 using System.Xml;
 
@@ -9,9 +11,10 @@ namespace BackOffice
     {
         public class Recarga
         {
-            public int IdFilial, IdUsuario;
+            public int IdFilial, IdUsuario, IdCaixa;
             public string Numero, Gsm, NsuHost;
             public decimal Valor;
+            public List<Pagamento> Pagamentos;
         }
 
         public static readonly List<Recarga> Recargas = new List<Recarga>();
@@ -28,11 +31,15 @@ namespace BackOffice
             if (Campo(recarga, "gsmRecarga") == "") return "Número do telefone da recarga não informado.";
             string numero = Campo(recarga, "numeroTemp");
             if (!Recargas.Exists(g => g.Numero == numero && g.IdFilial == r.Inteiro("idFilial")))
+            {
+                var movimento = MovimentoAberto(r.Inteiro("idFilial"), r.Inteiro("idUsuario"));
                 Recargas.Add(new Recarga
                 {
-                    IdFilial = r.Inteiro("idFilial"), IdUsuario = r.Inteiro("idUsuario"), Numero = numero,
+                    IdFilial = r.Inteiro("idFilial"), IdUsuario = r.Inteiro("idUsuario"), IdCaixa = movimento?.Id ?? 0, Numero = numero,
                     Gsm = Campo(recarga, "gsmRecarga"), NsuHost = Campo(recarga, "nsuHostRecarga"), Valor = valor,
+                    Pagamentos = Pagamentos(r.No("xmlPedido"), DateTime.Now, movimento),
                 });
+            }
             return "";
         }
     }

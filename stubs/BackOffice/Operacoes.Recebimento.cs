@@ -128,16 +128,15 @@ namespace BackOffice
         }
 
         /// <summary>Whether the receipt can be cancelled: TEF payments must be cancelled first, an
-        /// invoice only with blCancelamentoNF, a coupon only if it is the printer's last one.</summary>
+        /// invoice only with blCancelamentoNF; its coupon is cancelled only if it is the printer's last one.</summary>
         public static object TestaCancelamentoVenda(Requisicao r)
         {
             var recebido = Recebido(r.Inteiro("idPedido"));
             string motivo = recebido == null || recebido.IdFilial != r.Inteiro("idFilial") ? "Pedido não recebido na filial."
                 : recebido.Pagamentos.Any(p => p.Tef && !p.Cancelado) ? "Cancele antes as transações TEF do pedido em Funções TEF."
                 : recebido.IdNota != 0 && !r.Logico("blCancelamentoNF") ? "O pedido possui nota fiscal emitida."
-                : recebido.COO != "" && recebido.COO != r.Texto("stUltimoCupom") ? "O cupom fiscal do pedido não é o último emitido pelo ECF."
                 : "";
-            return new RetornoTesteCancelamento { PermiteCancelamento = motivo == "", Mensagem = motivo, CancelaCupomFiscal = motivo == "" && recebido.COO != "" };
+            return new RetornoTesteCancelamento { PermiteCancelamento = motivo == "", Mensagem = motivo, CancelaCupomFiscal = motivo == "" && recebido.COO != "" && recebido.COO == r.Texto("stUltimoCupom") };
         }
 
         /// <summary>Cancels a receipt the test allowed ("" = done): the order is pending again and its

@@ -175,10 +175,12 @@ namespace Caixa5.Tests
             Assert.Single(Pendentes(numero));
         }
 
+        /// <summary>A card receipt is cancelled once its TEF transaction is cancelled in Funções TEF,
+        /// whose receipt the ECF prints after the order's coupon.</summary>
         [Fact]
-        public void RecebimentoComCartaoPeloSitefConfirmaATransacaoDepoisDeGravar()
+        public void RecebimentoComCartaoPeloSitefConfirmaATransacaoDepoisDeGravarECancelaDepoisDoTef()
         {
-            string numero = NovoPedido("CAPA-A10", 1);
+            string numero = NovoPedido("CAPA-A10", 1), documento;
             var operacao = Conduz<EfetuaPagamentoSitef>(tef =>
             {
                 Operador.Menu(tef, "btnEmitir");
@@ -192,10 +194,31 @@ namespace Caixa5.Tests
                 Paga(form, "Cartão de Crédito", "49,90");
                 Assert.Contains("Tef=\"1\"", File.ReadAllText(ArquivoRecebido(numero)));
                 Assert.Equal(new[] { numero, "P" }, UltimaTransacao("clisitef.transacoes").Where((c, i) => i == 2 || i == 11));
+                var arquivo = new XmlDocument();
+                arquivo.Load(ArquivoRecebido(numero));
+                documento = arquivo.SelectSingleNode("pedido/recebimentos/recebimento/@nsuHostCartao").Value;
                 Clica(form, "btnReceber");
             }
             Assert.NotNull(Recebido(numero));
             Assert.Equal(new[] { numero, "C" }, UltimaTransacao("clisitef.transacoes").Where((c, i) => i == 2 || i == 11));
+
+            using (var dialogos = new Dialogos(f => DialogResult.Yes))
+            {
+                using (var tef = new EfetuaPagamentoSitef(string.Empty, null, new RetornosTef(), null) { iFuncaoSitef = 110 })
+                {
+                    Operador.Menu(tef, "btnEmitir");
+                    Operador.Digita(tef, "txtCampoColeta", "3");
+                    Operador.Digita(tef, "txtCampoColeta", documento);
+                    Operador.Digita(tef, "txtValorMonetario", "49,90");
+                }
+                using (var form = Abre(new CancelamentoVenda()))
+                {
+                    SelecionaLinha(Controle<DataGridView>(form, "dgPedidos"), "numeroPedido", numero);
+                    Clica(form, "btnCancelarRecebimento");
+                }
+                Assert.Contains(dialogos.Vistos, v => v.Contains("Recebimento cancelado com sucesso!"));
+            }
+            Assert.Single(Pendentes(numero));
         }
 
         [Fact]
@@ -225,8 +248,9 @@ namespace Caixa5.Tests
 
         /// <summary>
         /// Two receipts by card are cut short as by a crash: one after the back office recorded it
-        /// (its file kept as it was before), one before. The start-up recovery confirms the first
-        /// card transaction and undoes the second, whose order is pending again.
+        /// (its file kept as it was before), one before; a third after the order's Pitzi warranty
+        /// was paid. The start-up recovery confirms the first card transaction and undoes the
+        /// others, whose orders are pending again.
         /// </summary>
         [Fact]
         public void QuedaDoSistemaConfirmaOPedidoGravadoEDesfazOOutro()
@@ -253,6 +277,14 @@ namespace Caixa5.Tests
                 Paga(form2, "Cartão de Crédito", "49,90");
                 form2.Dispose();
             }
+            using (var dialogos = new Dialogos(Conduz<PagamentoPitzi>(pitzi => { })))
+            {
+                var form3 = Abre(new PesquisaPedido());
+                SelecionaLinha(Controle<DataGridView>(form3, "dgPedidos"), "numeroPedido", "1003");
+                Paga(form3, "Garantia Pitzi", "199,00");
+                Assert.Contains("idFormaPagamento=\"5\"", File.ReadAllText(ArquivoRecebido("1003")));
+                form3.Dispose();
+            }
 
             using (var dialogos = new Dialogos())
             {
@@ -260,9 +292,11 @@ namespace Caixa5.Tests
 
                 Assert.Contains(dialogos.Vistos, v => v.Contains("Transação TEF efetuada. Favor reimprimir comprovante."));
                 Assert.Contains(dialogos.Vistos, v => v.Contains($"O pedido {interrompido} não foi recebido corretamente. Efetue o recebimento novamente!"));
+                Assert.Contains(dialogos.Vistos, v => v.Contains("O pedido 1003 não foi recebido corretamente. Efetue o recebimento novamente!"));
             }
             Assert.False(File.Exists(ArquivoRecebido(gravado)));
             Assert.False(File.Exists(ArquivoRecebido(interrompido)));
+            Assert.False(File.Exists(ArquivoRecebido("1003")));
             var transacoes = File.ReadAllLines(Path.Combine(Pasta, "clisitef.transacoes")).Select(l => l.Split(';'));
             Assert.Equal("C", transacoes.Last(t => t[2] == gravado)[11]);
             Assert.Equal("D", transacoes.Last(t => t[2] == interrompido)[11]);

@@ -69,12 +69,18 @@ namespace Caixa5.Tests
         }
 
         /// <summary>A recharge file as EfetuaPagamentoSitef writes it in RecargaPendente; the back
-        /// office refuses one without the phone number, and EmiteCupomRecarga then keeps the file.</summary>
+        /// office refuses one without the phone number, and EmiteCupomRecarga then keeps the file.
+        /// A recharge recorded brings its cash payment into the cashier's open session.</summary>
         [Theory]
         [InlineData("11987654321", false)]
         [InlineData("", true)]
         public void RecargasPendentesConcluiARecargaComoOTef(string celular, bool continuaPendente)
         {
+            var ws = new wsCaixa.wsDadosCaixaSoapClient();
+            var auth = new AutenticacaoWsCaixa().AutenticacaoWs();
+            ws.AbreCaixa(auth, "LOJATESTE", 1, 1, 0);
+            double Dinheiro() => ws.ConsultaFechamentoCaixa(auth, "LOJATESTE", 1, 1).Single(f => f.FormaPagamento == "Dinheiro").Valor;
+            double dinheiro = Dinheiro();
             string nome = "0001-" + Guid.NewGuid().ToString("N").Substring(0, 12);
             string arquivo = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RecargaPendente", nome + ".xml");
             File.WriteAllText(arquivo, $"<Pedido><pedidoCliente base=\"LOJATESTE\" filial=\"1\" /><pedidoRecarga numeroTemp=\"{nome}\" " +
@@ -93,6 +99,7 @@ namespace Caixa5.Tests
 
             Assert.Equal(continuaPendente, File.Exists(arquivo));
             Assert.Equal(continuaPendente, grade.Rows.Cast<DataGridViewRow>().Any(l => l.Cells["Arquivo"].Value.ToString() == nome));
+            Assert.Equal(dinheiro + (continuaPendente ? 0 : 15), Dinheiro(), 2);
             form.Dispose();
             File.Delete(arquivo);
         }
