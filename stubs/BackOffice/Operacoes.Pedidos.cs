@@ -28,7 +28,7 @@ namespace BackOffice
             public int IdPedido, IdFilial, IdCaixa, IdCupom, IdNota;
             public string Numero, COO = "";
             public DateTime Data;
-            public List<Pagamento> Pagamentos = new List<Pagamento>();
+            public List<Pagamento> Pagamentos;
         }
 
         public class CupomFiscal
