@@ -209,14 +209,15 @@ namespace Caixa5
             Geral.AutenticacaoWsCaixa autenticacaoWsCaixa = new Geral.AutenticacaoWsCaixa();
             wsCaixa.SegurancaClientes segurancaClientes = autenticacaoWsCaixa.AutenticacaoWs();
             wsCaixa.RetornoErro ret = new wsCaixa.RetornoErro();
-            ret = item.DocumentoFiscalVendaTodosPedidos(segurancaClientes, SetupCaixa.VG_stBase);
 
-            // The ECF check runs after the bulk call to the service has already been made.
+            // The ECF check runs before the bulk call to the service is made.
             if (SetupCaixa.VG_blEcfAtivo)
             {
                 MessageBox.Show("Não é possível executar esta operação com ECF ativo!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
+
+            ret = item.DocumentoFiscalVendaTodosPedidos(segurancaClientes, SetupCaixa.VG_stBase);
 
             if (!ret.stErro.Equals("00"))
             {
@@ -317,6 +318,7 @@ namespace Caixa5
             string buffer = string.Empty;
 
             int numeroSessao = 0;
+            bool cancelamentoEnviado = false;
 
             try
             {
@@ -391,6 +393,7 @@ namespace Caixa5
                         numeroSessao = Geral.Extras.Funcoes.GeraNumeroSessao();
 
                         retConectSat = string.Empty;
+                        cancelamentoEnviado = true;
                         retConectSat = SAT.CFeSAT.CancelarUltimaVenda(numeroSessao, xml_cancelamento.ToString(), numeroCFe);
 
                         // The cancel response is parsed with the same field positions as the sale
@@ -422,12 +425,12 @@ namespace Caixa5
             catch (Exception)
             {
                 // Only reached with a non-empty XML_CFe when the SAT had already answered; the
-                // record is stored as cancelled using the cancel buffer if one exists, else the
-                // sale's base64.
+                // record is stored as cancelled once a cancellation was sent, else as emitted,
+                // using the cancel buffer if one exists, else the sale's base64.
                 if (!XML_CFe.Equals(string.Empty))
                 {
-                    //GRAVA XML DO CUPOM COMO CANCELADO
-                    if (!item.GravaXmlSATAvulso(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), XML_CFe, chaveConsulta, numeroCFe, MAC, QrCode, (buffer.Equals(string.Empty)) ? base64 : buffer, numeroSessao.ToString(), "C", SetupCaixa.VG_IDSAT.ToString()))
+                    //GRAVA XML DO CUPOM (CANCELADO SE O CANCELAMENTO FOI ENVIADO)
+                    if (!item.GravaXmlSATAvulso(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), XML_CFe, chaveConsulta, numeroCFe, MAC, QrCode, (buffer.Equals(string.Empty)) ? base64 : buffer, numeroSessao.ToString(), cancelamentoEnviado ? "C" : "E", SetupCaixa.VG_IDSAT.ToString()))
                     {
                         //GRAVA CANCELAMENTO DO CUPOM FISCAL
                         if (!System.IO.Directory.Exists(string.Format("{0}\\XML\\", AppDomain.CurrentDomain.BaseDirectory)))
@@ -435,7 +438,7 @@ namespace Caixa5
 
                         // numeroSessao here is whichever session number was generated last, so the
                         // file name reflects the last SAT call made.
-                        System.IO.File.WriteAllText(string.Format("{0}\\XML\\{1}-{2}-{3}-{4}-{5}-{6}.xml", AppDomain.CurrentDomain.BaseDirectory, "C", SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), chaveConsulta, numeroSessao.ToString(), numeroCFe), XML_CFe);
+                        System.IO.File.WriteAllText(string.Format("{0}\\XML\\{1}-{2}-{3}-{4}-{5}-{6}.xml", AppDomain.CurrentDomain.BaseDirectory, cancelamentoEnviado ? "C" : "E", SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), chaveConsulta, numeroSessao.ToString(), numeroCFe), XML_CFe);
                     }
                 }
 

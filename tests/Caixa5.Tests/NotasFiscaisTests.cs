@@ -112,5 +112,25 @@ namespace Caixa5.Tests
             Assert.True(File.Exists(danfe));
             lista.Dispose();
         }
+
+        /// <summary>With the ECF active, DocFiscal's "emit all" (shown to the branches it names) is
+        /// refused before the back office gives the received orders their documents.</summary>
+        [Fact]
+        public void DocFiscalComECFAtivoNaoGeraOsDocumentos()
+        {
+            string numero = PedidoCaixa.GeraPedido(2, "", 0, new[] { new KeyValuePair<string, int>("CAPA-A10", 1) });
+            var arquivo = new XmlDocument();
+            arquivo.LoadXml($"<pedido><cabec><idPedido>{numero}</idPedido></cabec></pedido>");
+            Assert.True(ws.SalvaArquivoPedidoCaixa(seguranca, "LOJATESTE", arquivo, numero + ".xml"));
+            SetupCaixa.VG_blEcfAtivo = true;
+            SetupCaixa.VG_CNPJFilial = "29650205000100";
+            using (var dialogos = new Dialogos())
+            using (var form = Abre(new DocFiscal()))
+            {
+                Clica(form, "btnEmitirTodos");
+                Assert.Contains("com ECF ativo", dialogos.Vistos.Last());
+            }
+            Assert.Contains(ws.PedidosPendentesDocFiscal(seguranca, "LOJATESTE", 1, 0).Rows.Cast<DataRow>(), p => p["idPedido"].ToString() == numero);
+        }
     }
 }
