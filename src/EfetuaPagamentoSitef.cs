@@ -726,7 +726,7 @@ namespace Caixa5
                 attModalidadeRecarga.Value = this.dadosSitef.ModalidadePagamento;
 
                 XmlAttribute attParcelasRecarga = xml.CreateAttribute("parcelas");
-                attParcelasRecarga.Value = this.dadosSitef.ModalidadePagamento;
+                attParcelasRecarga.Value = this.dadosSitef.Parcelas;
 
                 Caixa5.Geral.Extras.Funcoes.GravarLog($"Atributo PedidoRecarga do XML Recarga {stIdTemporario} >> GSM {attGsmRecarga.Value} >> ValorRecarga {attValor.Value} >> NsuHostRecarga: {attNsuHostRecarga.Value} >> NsuSitefRecarga: {attNsuSitefRecarga.Value}", "Recarga Sitef");
                 XmlAttribute attDescricaoFormaPagamento = xml.CreateAttribute("descricaoFormaPagamento");
