@@ -72,8 +72,8 @@ namespace Caixa5
             
                         Funcoes.GravarLog("Abre cupom","Recarga TEF");
                         localRetorno = MetodosECF.ECF_AbreCupomFiscal(txtCpfCnpj.Text, string.Empty, string.Empty);
-                        // The COO is kept before the open is confirmed. It is reset only at the
-                        // failure branch further down, and IncluiDadosCupomXml adds the receipt
+                        // The COO is kept before the open is confirmed. It is reset at the
+                        // failure branches further down, and IncluiDadosCupomXml adds the receipt
                         // nodes only while it is non-empty.
                         stCOO = localRetorno.COO;
                         if (localRetorno.ConfirmaComando == false)
@@ -161,6 +161,8 @@ namespace Caixa5
                             if (GravaRecargaBD() == false)
                             {
                                 MetodosECF.ECF_CancelaCupomFiscal();
+                                stCOO = string.Empty;
+                                RemoveDadosCupomXml();
                             }
                         }
                     }
@@ -511,6 +513,18 @@ namespace Caixa5
 
             localxmlDoc.Save(string.Format("{0}{1}{2}{3}", AppDomain.CurrentDomain.BaseDirectory, "\\RecargaPendente\\", stNomeXml, ".xml"));
             Funcoes.GravarLog("Fim Inclui Dados Cupom XML", "Recarga TEF");
+        }
+
+        private void RemoveDadosCupomXml()
+        {
+            string localArquivo = string.Format("{0}{1}{2}{3}", AppDomain.CurrentDomain.BaseDirectory, "\\RecargaPendente\\", stNomeXml, ".xml");
+            XmlDocument localxmlDoc = new XmlDocument();
+            localxmlDoc.Load(localArquivo);
+            foreach (XmlNode localNo in localxmlDoc.SelectNodes("Pedido/cupom | Pedido/itensCupom").Cast<XmlNode>().ToList())
+            {
+                localNo.ParentNode.RemoveChild(localNo);
+            }
+            localxmlDoc.Save(localArquivo);
         }
 
         #region Tratamento das Cores
