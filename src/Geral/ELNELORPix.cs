@@ -174,14 +174,23 @@ namespace Caixa5.Geral
           wsDadosCaixaSoapClient wscaixa = new wsDadosCaixaSoapClient();
           AutenticacaoWsCaixa wsAux = new AutenticacaoWsCaixa();
           SegurancaClientes CredenciaisWs = wsAux.AutenticacaoWs();
-          Transacao transacao = Funcoes.TryAgain(() => wscaixa.ConsultarPix(CredenciaisWs, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, OrderPix), 3);
+          Transacao transacao;
+          try
+          {
+            transacao = Funcoes.TryAgain(() => wscaixa.ConsultarPix(CredenciaisWs, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, OrderPix), 3);
+          }
+          catch (Exception ex)
+          {
+            Funcoes.GravarLog("Exceção ao consultar a ordem. " + ex.Message, "ELNELORPix");
+            transacao = null;
+          }
 
-          if (transacao.Status == Status.PAGO)
+          if (transacao?.Status == Status.PAGO)
           {
             Aprovado();
             return;
           }
-          if (transacao.Status == Status.CANCELADO || transacao.Status == Status.ESTORNADO)
+          if (transacao?.Status == Status.CANCELADO || transacao?.Status == Status.ESTORNADO)
           {
             Cancelado(true);
             return;
