@@ -32,7 +32,7 @@ namespace Caixa5.Geral
                     Printfile = new StreamReader(stCaminhoArquivo);
                     using (Printfile)
                     {
-                        print.PrintPage += ((sender1, e1) =>
+                        PrintPageEventHandler handler = ((sender1, e1) =>
                         {
                             float LeftMargin = e1.MarginBounds.Left;
                             float TopMargin = e1.MarginBounds.Top;
@@ -50,7 +50,15 @@ namespace Caixa5.Geral
                             else
                                 e1.HasMorePages = false;
                         });
-                        print.Print();
+                        print.PrintPage += handler;
+                        try
+                        {
+                            print.Print();
+                        }
+                        finally
+                        {
+                            print.PrintPage -= handler;
+                        }
                     }
                 }
             }
