@@ -169,7 +169,7 @@ namespace Caixa5.Geral
                             dt = Ws.DadosRecomposicaoGTPaf(Seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), SetupCaixa.VG_stNumeroSerie, ecfMovimento.DataHora.Substring(0, 10));
                             dtAux = Ws.DadosRegistroE12(Seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), SetupCaixa.VG_stNumeroSerie, ecfMovimento.DataHora.Substring(0, 10));
 
-                            if (dt != null && dt.Rows.Count > 0)
+                            if (dt != null && dt.Rows.Count > 0 && dtAux != null && dtAux.Rows.Count > 0)
                             {
                                 if (int.Parse(dt.Rows[0]["CRZ"].ToString()) != int.Parse(dtAux.Rows[0]["CRZ"].ToString()))
                                 {
@@ -418,14 +418,15 @@ namespace Caixa5.Geral
             var cerCollection = x509.Certificates.Find(X509FindType.FindByTimeValid, DateTime.Now, false);
             x509.Close();
 
-            // Cancelling the dialog returns an empty selection, so the loop asks again until a
-            // certificate is picked. If the valid collection is empty, this never ends.
+            // Cancelling the dialog returns an empty selection, and then an exception is thrown
+            // to the caller. The same happens if the valid collection is empty.
             while (true)
             {
                 foreach (var x509Cert in X509Certificate2UI.SelectFromCollection(cerCollection, "Certificados Digitais disponíveis", "Selecione o certificado digital para assinar o arquivo", X509SelectionFlag.SingleSelection))
                 {
                     return x509Cert;
                 }
+                throw new InvalidOperationException("Nenhum certificado digital selecionado.");
             }
         }
         public string TransmiteInformacoesReducaoZ()
