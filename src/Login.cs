@@ -883,7 +883,7 @@ namespace Caixa5
             pnProcessando.Visible = true;
             pnProcessando.BringToFront();
             pbProcessando.Visible = true;
-            while (thrDadosReducao.ThreadState == System.Threading.ThreadState.Running)
+            while (!thrDadosReducao.Join(50))
             {
                 Application.DoEvents();
             }
@@ -1248,7 +1248,7 @@ namespace Caixa5
                         {
                             foreach (DataRow dr in ds.Tables["recebimento"].Rows)
                             {
-                                if (dr["Tef"].Equals("1") && SetupCaixa.VG_stIntegracaoTef == IntegracaoTef.Sitef)
+                                if (dr["Tef"].Equals("1"))
                                 {
                                     var dhTransacao =
                                         DateTime.Parse(ds.Tables["cabec"].Rows[0]["dataHoraRecebimento"].ToString());
@@ -1971,7 +1971,7 @@ namespace Caixa5
                 DateTime data = DateTime.Now.AddDays(-1);
                 for (var i = 0; i < dtPedidos.Rows.Count; i++)
                 {
-                    var drPedido = dtPedidos.Rows[0];
+                    var drPedido = dtPedidos.Rows[i];
                     if (Convert.ToDateTime(drPedido["dataPedido"].ToString()).Date < data.Date)
                     {
                         var ws = new wsDadosCaixaSoapClient();
@@ -1984,6 +1984,7 @@ namespace Caixa5
                             cupomFiscal.EmiteCancelaCupom(dtCupomFiscal);
                             ws.ExcluiPedido(xmlAuth, SetupCaixa.VG_stBase, Convert.ToInt32(drPedido["idPedido"]), SetupCaixa.VG_IdUsuarioCaixa);
                             dtPedidos.Rows.Remove(drPedido);
+                            i--;
                         }
                     }
                     else

@@ -304,6 +304,40 @@ namespace Caixa5.Tests
             Assert.Single(Pendentes(interrompido));
         }
 
+        /// <summary>With Scope, a receipt by card cut short after the back office recorded it: the
+        /// start-up recovery confirms its transaction, left pending in the open session.</summary>
+        [Fact]
+        public void QuedaDoSistemaComScopeConfirmaATransacaoDoPedidoGravado()
+        {
+            SetupCaixa.VG_stIntegracaoTef = IntegracaoTef.Scope;
+            ScopeBase.TrataQuedaEnergia(false);
+            string numero = NovoPedido("CARREG-USB", 1);
+            using (var dialogos = new Dialogos(Conduz<EfetuaPagamentoScope>(tef =>
+            {
+                Operador.Menu(tef, "btnEmitir");
+                Operador.Digita(tef, "txtCampoColeta", "1");
+                Operador.Digita(tef, "txtCampoColeta", "4111111111111111");
+                Operador.Digita(tef, "txtCampoColeta", "123");
+            })))
+            using (var form = Abre(new PesquisaPedido()))
+            {
+                SelecionaLinha(Controle<DataGridView>(form, "dgPedidos"), "numeroPedido", numero);
+                Paga(form, "Cartão de Crédito", "89,90");
+            }
+            var arquivo = new XmlDocument();
+            arquivo.Load(ArquivoRecebido(numero));
+            arquivo.SelectSingleNode("pedido/cabec").Attributes["status"].Value = "4";
+            arquivo.Save(ArquivoRecebido(numero));
+
+            using (var dialogos = new Dialogos())
+            {
+                Privado<Login>("TrataQuedaSistema");
+                Assert.Contains(dialogos.Vistos, v => v.Contains("Transação TEF efetuada. Favor reimprimir comprovante."));
+            }
+            Assert.False(File.Exists(ArquivoRecebido(numero)));
+            Assert.Equal(new[] { "8990", "C" }, UltimaTransacao("Scopeapi32_64.dll.transacoes").Where((c, i) => i == 2 || i == 12));
+        }
+
         [Fact]
         public void PedidoLancadoNoCaixaApareceNoRecebimento()
         {
