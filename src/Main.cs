@@ -168,10 +168,10 @@ namespace Caixa5
                 // Next(999999) yields a value from 0 to 999998, and a new one is drawn on every
                 // query.
                 string resposta = SAT.CFeSAT.ConsultaStatusOperacional(new Random().Next(999999));
-                // The status reply is split on '|'. When field 4 is present, non-empty and not
+                // The status reply is split on '|'. When field 5 is present and field 4 is non-empty and not
                 // "000", only field 5 is shown. For example, "a|b|c|d|123|Texto" shows "Texto".
                 // Otherwise the whole raw reply is shown.
-                if (resposta.Split('|').Length > 4 && !resposta.Split('|')[4].Equals("") && !resposta.Split('|')[4].Equals("000"))
+                if (resposta.Split('|').Length > 5 && !resposta.Split('|')[4].Equals("") && !resposta.Split('|')[4].Equals("000"))
                 {
                     MessageBox.Show(resposta.Split('|')[5].ToString(), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
