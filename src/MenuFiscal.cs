@@ -148,7 +148,7 @@ namespace Caixa5
 
         private void btnLMFC_Click(object sender, EventArgs e)
         {
-            iOperacao = 2;
+            iOperacao = rbSimplificada.Checked ? 3 : 2;
 
             // The CRZ option is offered only for LMF and the MF file. The other file exports list
             // only Data and COO.
@@ -809,6 +809,7 @@ namespace Caixa5
         /// </summary>
         private void VisibleCampos(Object[] Objetos, bool blVisibilidade)
         {
+            rbData.Checked = true;
             gbFaixaDados.Visible = false;
             gbPeriodoDateTime.Visible = false;
             gbPeriodoTextBox.Visible = false;
