@@ -355,6 +355,7 @@ namespace Caixa5
                           , confirmar ? "Confirmação" : "Desfazimento"
                           , rc)
                           ,"Scope");
+                      ScopeApi.ScopeClose();
                       return false;
                   }
               }
