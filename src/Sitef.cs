@@ -140,9 +140,8 @@ namespace Caixa5
             Byte[] enderecoIP = Encoding.ASCII.GetBytes(stIpServidor + "\0");
             Byte[] codigoLoja = Encoding.ASCII.GetBytes(stCodigoEmpresa + "\0");
             Byte[] numeroTerminal = Encoding.ASCII.GetBytes(stIdentTerminal + "\0");
-            // Unlike the other overloads, no null terminator is appended to the extra parameters
-            // here.
-            Byte[] paramExt = Encoding.ASCII.GetBytes(stCieloPremia);
+            // As in the other overloads, a null terminator is appended to the extra parameters.
+            Byte[] paramExt = Encoding.ASCII.GetBytes(stCieloPremia + "\0");
             int iConfSitef = ConfiguraIntSiTefInterativoEx(enderecoIP, codigoLoja, numeroTerminal, 0, paramExt);
             blSitefConfigurado = iConfSitef.Equals(0);
             return iConfSitef;
@@ -159,6 +158,7 @@ namespace Caixa5
 
             //StatusSitef 1- sendo iniciado transação 
             iStatusRecebimentoSitef = 1;
+            this.iRetorno = 10000;
 
             Byte[] baValor = Encoding.ASCII.GetBytes(stValor + "\0");
             Byte[] baCupomFiscal = Encoding.ASCII.GetBytes(stCupomFiscal + "\0");
@@ -338,7 +338,7 @@ namespace Caixa5
                     retornosSitef.TransacaoAprovada = false;
                     frmContext.ConcluiuSitef();
                     // Restored to 10000 so the next transaction on this instance enters the loop
-                    // again. After approval the value stays 0.
+                    // again. After approval IniciaSitef restores it.
                     iRetorno = 10000;
                     return;
                 }
@@ -357,8 +357,8 @@ namespace Caixa5
             string stDataTransacao2 = dtTransacao.ToString("HHmmss");
 
             Byte[] baCupom = Encoding.ASCII.GetBytes(stCupom);
-            Byte[] baDataTransacao = Encoding.ASCII.GetBytes(stDataTransacao);
-            Byte[] baDataTransacao2 = Encoding.ASCII.GetBytes(stDataTransacao2);
+            Byte[] baDataTransacao = Encoding.ASCII.GetBytes(stDataTransacao + "\0");
+            Byte[] baDataTransacao2 = Encoding.ASCII.GetBytes(stDataTransacao2 + "\0");
 
             FinalizaFuncaoSiTefInterativo(iFinaliza, baCupom, baDataTransacao, baDataTransacao2, null);
         }
@@ -625,6 +625,8 @@ namespace Caixa5
             this._CodSeguranca = null;
             this._DescricaoCartao = null;
             this._CreditoDebito = null;
+            _PrimeiraViaComprovante = string.Empty;
+            _SegundaViaComprovante = string.Empty;
             _GSMRecarga = string.Empty;
             _NsuSitefRecarga = string.Empty;
             _NsuHostRecarga = string.Empty;
