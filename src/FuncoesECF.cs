@@ -368,12 +368,11 @@ namespace Caixa5
             {
                 DataTable dtXml = dsPedidos.Tables["cabecalho"];
 
-                for (int i = 0, len = dtXml.Rows.Count; i < len; i++)
+                for (int i = 0; i < dtXml.Rows.Count; i++)
                 {
-                    // Each pass reads the first row, not row i. A handled row is removed at the
-                    // end of the pass, so the next row moves up to index zero. The count is fixed
-                    // before the loop starts.
-                    DataRow rw = dtXml.Rows[0];
+                    // A handled row is removed at the end of the pass, so the next row moves up
+                    // to index i.
+                    DataRow rw = dtXml.Rows[i];
 
                     wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
                     AutenticacaoWsCaixa a = new AutenticacaoWsCaixa();
@@ -390,6 +389,7 @@ namespace Caixa5
                             // This only removes the row from the in-memory table. The
                             // pending-orders XML the DataSet came from is not rewritten here.
                             dtXml.Rows.Remove(rw);
+                            i--;
                         }
                     }
                 }
