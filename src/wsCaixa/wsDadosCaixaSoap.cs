@@ -427,7 +427,7 @@ namespace Caixa5.wsCaixa
 
 namespace Caixa5.wsCaixa {
     
-#if false // declarado completo em wsDadosCaixaSoap.2.cs
+#if false // declarado completo em wsDadosCaixaSoap.Contrato.cs
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws.example", ConfigurationName="wsCaixa.wsDadosCaixaSoap")]

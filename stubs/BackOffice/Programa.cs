@@ -142,8 +142,8 @@ namespace BackOffice
         /// - no Response class (operations without parameters): &lt;OpResponse&gt;&lt;OpResult&gt;value;
         /// - a Body member (the Pitzi and SC services, DataContract style): the Body class;
         /// - a message contract: the Response class itself, its members under &lt;OpResponse&gt;;
-        /// - a plain class (Reference6.cs, wsDadosCaixaSoap.cs): Mono's client wraps the whole
-        ///   class as the return value, so it sits inside &lt;OpResponse&gt;&lt;OpResult&gt;.
+        /// - a plain class (Reference.EstoqueCaixa.cs, wsDadosCaixaSoap.cs): Mono's client wraps the
+        ///   whole class as the return value, so it sits inside &lt;OpResponse&gt;&lt;OpResult&gt;.
         /// </summary>
         static void Resposta(XmlWriter w, string espaco, string operacao, object valor)
         {

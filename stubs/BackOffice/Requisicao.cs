@@ -3,8 +3,8 @@
 //
 // Values are found by the LOCAL name of the first element with that name in the SOAP body, in
 // document order. Mono's client puts the parameters of message contracts right under <Op>, and
-// wraps those of plain request classes (Reference6.cs, wsDadosCaixaSoap.cs) as
-// <Op><request>...</request></Op>, with other namespaces; reading by local name covers both.
+// wraps those of plain request classes (Reference.EstoqueCaixa.cs, wsDadosCaixaSoap.cs)
+// as <Op><request>...</request></Op>, with other namespaces; reading by local name covers both.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
