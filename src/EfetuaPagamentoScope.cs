@@ -566,15 +566,15 @@ namespace Caixa5
       // once. Others open the money field or the text field.
       switch (iCodigoColeta)
       {
-        case 64526:
+        case ScopeBase.TC_PARCELAS:
           buffer.Append(dadosScope.Parcelas);
           ContinuaTransacaoTEF();
           break;
-        case 64521:
+        case ScopeBase.TC_AVISTA_PARCELADO:
           buffer.Append((dadosScope.IParcelas == 1) ? 1 : 0);
           ContinuaTransacaoTEF();
           break;
-        case 64558:
+        case ScopeBase.TC_COLETA_VALOR_RECARGA:
           DefineCampoColeta(camposColeta.Money, true);
           break;
         default:
@@ -676,13 +676,13 @@ namespace Caixa5
       }
       else if (etapa == opcEtapa.AtualizaTEF)
       {
-        // This is a generic answer to the pending collection. For status 64530 the text is also
+        // This is a generic answer to the pending collection. For status TC_COLETA_CONTROLE the text is also
         // kept as stControle, the key used by both web-service calls of a cancellation.
         if (buffer != null)
           buffer.Remove(0, buffer.Length);
         buffer.Append(txtCampoColeta.Text);
 
-        if (iRetornoScopeStatus == 64530)
+        if (iRetornoScopeStatus == ScopeBase.TC_COLETA_CONTROLE)
         {
           stControle = txtCampoColeta.Text;
           if (opcaoMenuTef == opcMenuTEF.MNU_CANCTTRANSAC)
@@ -933,9 +933,9 @@ namespace Caixa5
           if (iRet != 0)
           {
             ObtemUltimaMsgScope();
-            // On 65296 the method returns with etapa still AtualizaTEF, so the operator's next
+            // On RCS_DADO_INVALIDO the method returns with etapa still AtualizaTEF, so the operator's next
             // Enter resends a fresh answer for the same status.
-            if (iRet == 65296)
+            if (iRet == ScopeBase.RCS_DADO_INVALIDO)
             {
               LimpaCamposColeta();
               return;
@@ -954,7 +954,7 @@ namespace Caixa5
           if (iRet != 0)
           {
             ObtemUltimaMsgScope();
-            if (iRet == 65296)
+            if (iRet == ScopeBase.RCS_DADO_INVALIDO)
             {
               DefineCampoColeta(camposColeta.Text, true);
               return;
@@ -968,18 +968,18 @@ namespace Caixa5
         // The action is reset here so a Back or Cancel is sent only once.
         acaoScope = 0;
         etapa = opcEtapa.ProcessoTEF;
-        // While ScopeStatus returns 65024 the loop sleeps 200 ms and polls again. This blocks the
-        // UI thread, which is why ExibeTituloInformacao forces a repaint with Update and the QR
-        // code form calls DoEvents.
+        // While ScopeStatus returns RCS_TRN_EM_ANDAMENTO the loop sleeps 200 ms and polls again.
+        // This blocks the UI thread, which is why ExibeTituloInformacao forces a repaint with
+        // Update and the QR code form calls DoEvents.
         while (true)
         {
-          if ((iRetornoScopeStatus = ScopeApi.ScopeStatus()) != 65024)
+          if ((iRetornoScopeStatus = ScopeApi.ScopeStatus()) != ScopeBase.RCS_TRN_EM_ANDAMENTO)
             break;
           Thread.Sleep(200);
         }
         // Any status outside 64512–64767 ends the transaction. 0 concludes it as approved; any
         // other value concludes it as not approved and then shows the library's last message.
-        if (iRetornoScopeStatus < 64512 || iRetornoScopeStatus > 64767)
+        if (iRetornoScopeStatus < ScopeBase.RCS_PRIMEIRO_COLETA_DADOS || iRetornoScopeStatus > ScopeBase.RCS_ULTIMO_COLETA_DADOS)
         {
           if (iRetornoScopeStatus == 0)
             ConcluiTransacaoTEF(true);
@@ -991,7 +991,7 @@ namespace Caixa5
           return;
         }
 
-        if (iRetornoScopeStatus == 64763)
+        if (iRetornoScopeStatus == ScopeBase.TC_COLETA_EXT)
         {
           ScopeApi.ScopeGetParamExt(iRetornoScopeStatus, ref _ParamColetaExt);
           ExibeTituloInformacao(_ParamColetaExt.MsgOp1, _ParamColetaExt.MsgOp2);
@@ -1015,19 +1015,19 @@ namespace Caixa5
         // on. Those that end in return wait for Enter, Back or Cancel.
         switch (iRetornoScopeStatus)
         {
-          case 64514:
-          case 64539:
-          case 64582:
+          case ScopeBase.TC_IMPRIME_CUPOM:
+          case ScopeBase.TC_IMPRIME_CONSULTA:
+          case ScopeBase.TC_IMPRIME_CUPOM_PARCIAL:
             ObtemCupom();
             break;
-          case 64765:
-          case 64766:
+          case ScopeBase.TC_COLETA_EM_ANDAMENTO:
+          case ScopeBase.TC_INFO_RET_FLUXO:
             HabilitaDesabilitaBotoes(_ParamColeta);
             break;
-          case 64767:
+          case ScopeBase.TC_INFO_AGU_CONF_OP:
             ExibeMessageBoxOperador(_ParamColeta.ParamColeta.Op1 + "\n" + _ParamColeta.ParamColeta.Op2, MessageBoxIcon.Asterisk);
             break;
-          case 64624:
+          case ScopeBase.TC_COLETA_OPERADORA:
             etapa = opcEtapa.AtualizaTEF;
             // etapa is set to AtualizaTEF before ColetaInformacao, so an automatic answer given
             // there resumes through the AtualizaTEF branch of a nested ContinuaTransacaoTEF call.
@@ -1035,16 +1035,16 @@ namespace Caixa5
             HabilitaDesabilitaBotoes(_ParamColeta);
             ExibeListaOperadoras();
             return;
-          case 64558:
+          case ScopeBase.TC_COLETA_VALOR_RECARGA:
             etapa = opcEtapa.InformarValorRecarga;
             ColetaInformacao(iRetornoScopeStatus);
             HabilitaDesabilitaBotoes(_ParamColeta);
             ExibeListaValoresRecarga();
             return;
-          case 64755:
+          case ScopeBase.TC_OBTEM_QRCODE:
             ObtemQRCode();
             break;
-          case 64564:
+          case ScopeBase.TC_COLETA_VALOR:
             etapa = opcEtapa.AtualizaTEF;
             // The amount is the answer here. etapa becomes AtualizaTEF, so the next pass sends
             // this buffer with action 0 instead of the immediate resume below.
