@@ -47,12 +47,12 @@ namespace Caixa5
 
 		private void DocFiscal_Shown(object sender, EventArgs e)
         {
-            wsCaixa.wsDadosCaixaSoapClient item = new wsCaixa.wsDadosCaixaSoapClient();
+            wsCaixa.wsDadosCaixaSoapClient ws = new wsCaixa.wsDadosCaixaSoapClient();
             Geral.AutenticacaoWsCaixa autenticacaoWsCaixa = new Geral.AutenticacaoWsCaixa();
             wsCaixa.SegurancaClientes segurancaClientes = autenticacaoWsCaixa.AutenticacaoWs();
 
             // The returned table must contain every column named below; a missing one throws.
-            DataTable dtNE = item.PedidosPendentesDocFiscal(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_iIDFechamento);
+            DataTable dtNE = ws.PedidosPendentesDocFiscal(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_iIDFechamento);
 
             if (dtNE != null)
             {
@@ -108,12 +108,12 @@ namespace Caixa5
             if (dgPedidos.CurrentRow == null)
                 return;
 
-            wsCaixa.wsDadosCaixaSoapClient item = new wsCaixa.wsDadosCaixaSoapClient();
+            wsCaixa.wsDadosCaixaSoapClient ws = new wsCaixa.wsDadosCaixaSoapClient();
             Geral.AutenticacaoWsCaixa autenticacaoWsCaixa = new Geral.AutenticacaoWsCaixa();
             wsCaixa.SegurancaClientes segurancaClientes = autenticacaoWsCaixa.AutenticacaoWs();
-            wsCaixa.RetornoErro ret = new wsCaixa.RetornoErro();
+            wsCaixa.RetornoErro ret;
             // idPedido stays hidden in the grid but is still read from the current row.
-            ret = item.DocumentoFiscalVenda(segurancaClientes, SetupCaixa.VG_stBase, Convert.ToInt32(dgPedidos.CurrentRow.Cells["idPedido"].Value), SetupCaixa.VG_IdECF);
+            ret = ws.DocumentoFiscalVenda(segurancaClientes, SetupCaixa.VG_stBase, Convert.ToInt32(dgPedidos.CurrentRow.Cells["idPedido"].Value), SetupCaixa.VG_IdECF);
             if (!ret.stErro.Equals("00"))
             {
                 MessageBox.Show(ret.stMensagemRetorno, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -121,13 +121,13 @@ namespace Caixa5
             }
             
             //IMPRMIR COPU FISCAL
-            DataTable data = item.ConsultaPedidoCabec(segurancaClientes, SetupCaixa.VG_stBase, Convert.ToInt32(dgPedidos.CurrentRow.Cells["idPedido"].Value));
-            if (data == null)
+            DataTable dtPedido = ws.ConsultaPedidoCabec(segurancaClientes, SetupCaixa.VG_stBase, Convert.ToInt32(dgPedidos.CurrentRow.Cells["idPedido"].Value));
+            if (dtPedido == null)
             {
                 MessageBox.Show("Não foi possível consultar os dados do pedido. Tente novamente!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
-            else if (data.Rows.Count == 0)
+            else if (dtPedido.Rows.Count == 0)
             {
                 MessageBox.Show("Não foi possível consultar os dados do pedido. Tente novamente!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
@@ -135,9 +135,9 @@ namespace Caixa5
 
             // A value above zero means the order has a fiscal coupon to print; otherwise the
             // document is done once DocumentoFiscalVenda succeeded. A DBNull here throws.
-            if(Convert.ToInt32(data.Rows[0]["tbCupomFiscal_id"]) > 0)
+            if(Convert.ToInt32(dtPedido.Rows[0]["tbCupomFiscal_id"]) > 0)
             {
-                DataTable retorno = item.EmissorCupomFiscal(segurancaClientes, SetupCaixa.VG_stBase, Convert.ToInt32(data.Rows[0]["tbCupomFiscal_id"]));
+                DataTable retorno = ws.EmissorCupomFiscal(segurancaClientes, SetupCaixa.VG_stBase, Convert.ToInt32(dtPedido.Rows[0]["tbCupomFiscal_id"]));
                 if (retorno != null)
                 {
                     if(retorno.Rows.Count > 0)
@@ -154,7 +154,7 @@ namespace Caixa5
                         else
                         {
                             //ATUALIZA COO
-                            item.AtualizaNumeroCupom(segurancaClientes, SetupCaixa.VG_stBase, Convert.ToInt32(data.Rows[0]["tbCupomFiscal_id"]), emitirCupom.COO);
+                            ws.AtualizaNumeroCupom(segurancaClientes, SetupCaixa.VG_stBase, Convert.ToInt32(dtPedido.Rows[0]["tbCupomFiscal_id"]), emitirCupom.COO);
 
                             MessageBox.Show("Operação executada com sucesso!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                             this.Close();
@@ -205,10 +205,10 @@ namespace Caixa5
         {
             DataTable dtNotasFiscais;
 
-            wsCaixa.wsDadosCaixaSoapClient item = new wsCaixa.wsDadosCaixaSoapClient();
+            wsCaixa.wsDadosCaixaSoapClient ws = new wsCaixa.wsDadosCaixaSoapClient();
             Geral.AutenticacaoWsCaixa autenticacaoWsCaixa = new Geral.AutenticacaoWsCaixa();
             wsCaixa.SegurancaClientes segurancaClientes = autenticacaoWsCaixa.AutenticacaoWs();
-            wsCaixa.RetornoErro ret = new wsCaixa.RetornoErro();
+            wsCaixa.RetornoErro ret;
 
             // The ECF check runs before the bulk call to the service is made.
             if (SetupCaixa.VG_blEcfAtivo)
@@ -217,7 +217,7 @@ namespace Caixa5
                 return;
             }
 
-            ret = item.DocumentoFiscalVendaTodosPedidos(segurancaClientes, SetupCaixa.VG_stBase);
+            ret = ws.DocumentoFiscalVendaTodosPedidos(segurancaClientes, SetupCaixa.VG_stBase);
 
             if (!ret.stErro.Equals("00"))
             {
@@ -227,7 +227,7 @@ namespace Caixa5
 
             // Both date bounds are today in the machine's short date format; an empty VG_IDSAT is
             // sent as 0, and a non-numeric one throws.
-            dtNotasFiscais = item.ConsultaNotasFiscais(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, string.Empty, "S", DateTime.Now.ToShortDateString(), DateTime.Now.ToShortDateString(), (SetupCaixa.VG_IDSAT == string.Empty) ? 0 : int.Parse(SetupCaixa.VG_IDSAT));
+            dtNotasFiscais = ws.ConsultaNotasFiscais(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, string.Empty, "S", DateTime.Now.ToShortDateString(), DateTime.Now.ToShortDateString(), (SetupCaixa.VG_IDSAT == string.Empty) ? 0 : int.Parse(SetupCaixa.VG_IDSAT));
             if(dtNotasFiscais != null && dtNotasFiscais.Rows.Count > 0)
             {
                 EmitirTodos(dtNotasFiscais);
@@ -247,27 +247,27 @@ namespace Caixa5
             int naoEmitidos = 0;
 
             //CONEXÃO DE SERVIÇOS WEB
-            wsCaixa.wsDadosCaixaSoapClient item = new wsCaixa.wsDadosCaixaSoapClient();
+            wsCaixa.wsDadosCaixaSoapClient ws = new wsCaixa.wsDadosCaixaSoapClient();
             Geral.AutenticacaoWsCaixa autenticacaoWsCaixa = new Geral.AutenticacaoWsCaixa();
             wsCaixa.SegurancaClientes segurancaClientes = autenticacaoWsCaixa.AutenticacaoWs();
 
-            int TotalDocumentos = 0;
+            int documentoAtual = 0;
             pnAguarde.Visible = true;
             pnAguarde.BringToFront();
             Application.DoEvents();
 
             foreach (DataRow row in dtNotasFiscais.Rows)
             {
-                TotalDocumentos++;
-                lblEmitindo.Text = string.Format("Emitindo {0} de {1}", TotalDocumentos, dtNotasFiscais.Rows.Count);
+                documentoAtual++;
+                lblEmitindo.Text = string.Format("Emitindo {0} de {1}", documentoAtual, dtNotasFiscais.Rows.Count);
                 // The loop runs on the UI thread, so the label only repaints when messages are
                 // pumped here.
                 Application.DoEvents();
 
-                string md = row["Modelo"].ToString();
+                string modelo = row["Modelo"].ToString();
                 // A non-numeric ID throws and ends the whole loop, since nothing here catches it.
                 int idNF = int.Parse(row["ID"].ToString());
-                if (md.Equals("59"))
+                if (modelo.Equals("59"))
                 {
                     if (SetupCaixa.VG_SAT)
                     {
@@ -279,11 +279,11 @@ namespace Caixa5
                     else
                         naoEmitidos++;
                 }
-                else if (SetupCaixa.VG_blNfeAtivo || (SetupCaixa.VG_blNfceAtivo && md.Equals("65")))
+                else if (SetupCaixa.VG_blNfeAtivo || (SetupCaixa.VG_blNfceAtivo && modelo.Equals("65")))
                 {
                     if (SetupCaixa.VG_stNfeEmissor.Equals("S"))
                     {
-                        item.EmiteNFeFormato(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, idNF, null, "", SetupCaixa.VG_MD5ArqTexto, SetupCaixa.VG_IdUsuarioCaixa.ToString(), 1);
+                        ws.EmiteNFeFormato(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, idNF, null, "", SetupCaixa.VG_MD5ArqTexto, SetupCaixa.VG_IdUsuarioCaixa.ToString(), 1);
                         // Counted as issued once the call returns; its result is not read here.
                         emitidos++;
                     }
@@ -304,18 +304,18 @@ namespace Caixa5
         private bool EmitirCFeSAT(int idNF, string cpfcnpj_destinatario)
         {
             //CONEXÃO DE SERVIÇOS WEB
-            wsCaixa.wsDadosCaixaSoapClient item = new wsCaixa.wsDadosCaixaSoapClient();
+            wsCaixa.wsDadosCaixaSoapClient ws = new wsCaixa.wsDadosCaixaSoapClient();
             Geral.AutenticacaoWsCaixa autenticacaoWsCaixa = new Geral.AutenticacaoWsCaixa();
             wsCaixa.SegurancaClientes segurancaClientes = autenticacaoWsCaixa.AutenticacaoWs();
 
             //PARAMETROS DE ENTRADA NA EMISSÃO CUPOM FISCAL
-            string XML_CFe = string.Empty;
-            string chaveConsulta = string.Empty;
-            string numeroCFe = string.Empty;
-            string MAC = string.Empty;
+            string base64CFe = string.Empty;
+            string dataHoraEmissao = string.Empty;
+            string chaveCFe = string.Empty;
+            string valorTotal = string.Empty;
             string QrCode = string.Empty;
-            string base64 = string.Empty;
-            string buffer = string.Empty;
+            string xmlEmissao = string.Empty;
+            string xmlCFeCanc = string.Empty;
 
             int numeroSessao = 0;
             bool cancelamentoEnviado = false;
@@ -327,9 +327,9 @@ namespace Caixa5
                     return false;
 
                 //CONSULTA XML DA VENDA
-                string retDataTable = item.RetornaXMLSAT(segurancaClientes, SetupCaixa.VG_stBase, idNF.ToString(), SetupCaixa.VG_MD5ArqTexto, SetupCaixa.VG_IDSAT);
+                string xmlVenda = ws.RetornaXMLSAT(segurancaClientes, SetupCaixa.VG_stBase, idNF.ToString(), SetupCaixa.VG_MD5ArqTexto, SetupCaixa.VG_IDSAT);
                 // An empty or blank XML from the service means there is nothing to send.
-                if (retDataTable.Trim().Equals(string.Empty))
+                if (xmlVenda.Trim().Equals(string.Empty))
                     return false;
 
                 numeroSessao = Geral.Extras.Funcoes.GeraNumeroSessao();
@@ -341,17 +341,16 @@ namespace Caixa5
 
                 //***EMITE CUPOM FISCAL***//
                 numeroSessao = Geral.Extras.Funcoes.GeraNumeroSessao();
-                retConectSat = string.Empty;
-                retConectSat = SAT.CFeSAT.EnviaDadosVenda(numeroSessao, retDataTable);
+                retConectSat = SAT.CFeSAT.EnviaDadosVenda(numeroSessao, xmlVenda);
 
                 // Every field read below assumes the response has at least 12 pipe-separated
                 // parts; fewer throw IndexOutOfRangeException, which the catch turns into false.
                 if (retConectSat.Split('|')[1].Equals("06000"))
                 {
-                    XML_CFe = retConectSat.Split('|')[6].ToString();
-                    chaveConsulta = retConectSat.Split('|')[7].ToString();
-                    numeroCFe = retConectSat.Split('|')[8].ToString();
-                    MAC = retConectSat.Split('|')[9].ToString();
+                    base64CFe = retConectSat.Split('|')[6].ToString();
+                    dataHoraEmissao = retConectSat.Split('|')[7].ToString();
+                    chaveCFe = retConectSat.Split('|')[8].ToString();
+                    valorTotal = retConectSat.Split('|')[9].ToString();
                     QrCode = retConectSat.Split('|')[11].ToString();
 
                     //GRAVA PONTEIRO PARA FACILITAR NO CANCELAMENTO PELA CUPOM FISCAL SEMANA
@@ -359,59 +358,57 @@ namespace Caixa5
                         System.IO.File.Delete(string.Format("{0}\\PonteiroCFe.txt", AppDomain.CurrentDomain.BaseDirectory));
 
                     string[] linhaSat = new string[1];
-                    // numeroCFe must hold at least 40 characters; only characters 35 to 40 (six,
+                    // chaveCFe must hold at least 40 characters; only characters 35 to 40 (six,
                     // from index 34) are kept, and a shorter value throws into the catch.
-                    linhaSat[0] = numeroCFe.Substring(34, 6);
+                    linhaSat[0] = chaveCFe.Substring(34, 6);
                     System.IO.File.WriteAllLines(string.Format("{0}\\PonteiroCFe.txt", AppDomain.CurrentDomain.BaseDirectory), linhaSat);
 
                     //GRAVA XML DO CUPOM NA TABELA NE 
-                    base64 = Geral.Criptografia.Base64ToString(XML_CFe);
+                    xmlEmissao = Geral.Criptografia.Base64ToString(base64CFe);
 
-                    wsCaixa.RetornoErro grava = new wsCaixa.RetornoErro();
                     // If the database write fails, the receipt already issued by the SAT is first
                     // kept (service, else a local XML file under "E"), then cancelled on the
                     // device, and the call reports false even though a sale was sent.
-                    if (!item.EmiteSATBD(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), SetupCaixa.VG_IdUsuarioLogado.ToString(), XML_CFe, chaveConsulta, numeroCFe, MAC, QrCode, base64, numeroSessao.ToString(), SetupCaixa.VG_IDSAT.ToString()).stErro.Equals("00"))
+                    if (!ws.EmiteSATBD(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), SetupCaixa.VG_IdUsuarioLogado.ToString(), base64CFe, dataHoraEmissao, chaveCFe, valorTotal, QrCode, xmlEmissao, numeroSessao.ToString(), SetupCaixa.VG_IDSAT.ToString()).stErro.Equals("00"))
                     {
-                        if (!item.GravaXmlSATAvulso(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), XML_CFe, chaveConsulta, numeroCFe, MAC, QrCode, base64, numeroSessao.ToString(), "E", SetupCaixa.VG_IDSAT.ToString()))
+                        if (!ws.GravaXmlSATAvulso(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), base64CFe, dataHoraEmissao, chaveCFe, valorTotal, QrCode, xmlEmissao, numeroSessao.ToString(), "E", SetupCaixa.VG_IDSAT.ToString()))
                         {
                             //GRAVA XML DO CUPOM FISCAL
                             if (!System.IO.Directory.Exists(string.Format("{0}\\XML\\", AppDomain.CurrentDomain.BaseDirectory)))
                                 System.IO.Directory.CreateDirectory(string.Format("{0}\\XML\\", AppDomain.CurrentDomain.BaseDirectory));
 
-                            System.IO.File.WriteAllText(string.Format("{0}\\XML\\{1}-{2}-{3}-{4}-{5}-{6}.xml", AppDomain.CurrentDomain.BaseDirectory, "E", SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), chaveConsulta, numeroSessao.ToString(), numeroCFe), XML_CFe);
+                            System.IO.File.WriteAllText(string.Format("{0}\\XML\\{1}-{2}-{3}-{4}-{5}-{6}.xml", AppDomain.CurrentDomain.BaseDirectory, "E", SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), dataHoraEmissao, numeroSessao.ToString(), chaveCFe), base64CFe);
                         }
 
                         //***CANCELA CUPOM***
                         System.Text.StringBuilder xml_cancelamento = new System.Text.StringBuilder();
 
-                        xml_cancelamento.Append(string.Format(@"<?xml version=""1.0"" encoding=""UTF-8"" ?><CFeCanc><infCFe chCanc=""{0}""><ide><CNPJ>{1}</CNPJ><signAC>{2}</signAC><numeroCaixa>001</numeroCaixa></ide><emit />", numeroCFe, SetupCaixa.VG_CNPJFilial, SetupCaixa.VG_SignAC));
+                        xml_cancelamento.Append(string.Format(@"<?xml version=""1.0"" encoding=""UTF-8"" ?><CFeCanc><infCFe chCanc=""{0}""><ide><CNPJ>{1}</CNPJ><signAC>{2}</signAC><numeroCaixa>001</numeroCaixa></ide><emit />", chaveCFe, SetupCaixa.VG_CNPJFilial, SetupCaixa.VG_SignAC));
                         // Only dashes and dots are stripped before counting, so "123.456.789-09"
                         // gives 11 digits and becomes a CPF; anything longer than 11 becomes a
                         // CNPJ.
                         xml_cancelamento.Append(string.Format(@"<dest>{0}</dest><total /><infAdic /></infCFe></CFeCanc>", (cpfcnpj_destinatario.Trim().Replace("-", string.Empty).Replace(".", string.Empty).Length > 11) ? "<CNPJ>" + cpfcnpj_destinatario.Trim() + "</CNPJ>" : "<CPF>" + cpfcnpj_destinatario.Trim() + "</CPF>"));
                         numeroSessao = Geral.Extras.Funcoes.GeraNumeroSessao();
 
-                        retConectSat = string.Empty;
                         cancelamentoEnviado = true;
-                        retConectSat = SAT.CFeSAT.CancelarUltimaVenda(numeroSessao, xml_cancelamento.ToString(), numeroCFe);
+                        retConectSat = SAT.CFeSAT.CancelarUltimaVenda(numeroSessao, xml_cancelamento.ToString(), chaveCFe);
 
                         // The cancel response is parsed with the same field positions as the sale
                         // response and overwrites the sale's values.
-                        XML_CFe = retConectSat.Split('|')[6].ToString();
-                        chaveConsulta = retConectSat.Split('|')[7].ToString();
-                        numeroCFe = retConectSat.Split('|')[8].ToString();
-                        MAC = retConectSat.Split('|')[9].ToString();
+                        base64CFe = retConectSat.Split('|')[6].ToString();
+                        dataHoraEmissao = retConectSat.Split('|')[7].ToString();
+                        chaveCFe = retConectSat.Split('|')[8].ToString();
+                        valorTotal = retConectSat.Split('|')[9].ToString();
                         QrCode = retConectSat.Split('|')[11].ToString();
 
-                        buffer = Geral.Criptografia.Base64ToString(XML_CFe);
-                        if (!item.GravaXmlSATAvulso(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), XML_CFe, chaveConsulta, numeroCFe, MAC, QrCode, buffer, numeroSessao.ToString(), "C", SetupCaixa.VG_IDSAT.ToString()))
+                        xmlCFeCanc = Geral.Criptografia.Base64ToString(base64CFe);
+                        if (!ws.GravaXmlSATAvulso(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), base64CFe, dataHoraEmissao, chaveCFe, valorTotal, QrCode, xmlCFeCanc, numeroSessao.ToString(), "C", SetupCaixa.VG_IDSAT.ToString()))
                         {
                             //GRAVA XML DO CUPOM FISCAL
                             if (!System.IO.Directory.Exists(string.Format("{0}\\XML\\", AppDomain.CurrentDomain.BaseDirectory)))
                                 System.IO.Directory.CreateDirectory(string.Format("{0}\\XML\\", AppDomain.CurrentDomain.BaseDirectory));
 
-                            System.IO.File.WriteAllText(string.Format("{0}\\XML\\{1}-{2}-{3}-{4}-{5}-{6}.xml", AppDomain.CurrentDomain.BaseDirectory, "C", SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), chaveConsulta, numeroSessao.ToString(), numeroCFe), XML_CFe);
+                            System.IO.File.WriteAllText(string.Format("{0}\\XML\\{1}-{2}-{3}-{4}-{5}-{6}.xml", AppDomain.CurrentDomain.BaseDirectory, "C", SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), dataHoraEmissao, numeroSessao.ToString(), chaveCFe), base64CFe);
                         }
 
                         return false;
@@ -424,13 +421,13 @@ namespace Caixa5
             }
             catch (Exception)
             {
-                // Only reached with a non-empty XML_CFe when the SAT had already answered; the
+                // Only reached with a non-empty base64CFe when the SAT had already answered; the
                 // record is stored as cancelled once a cancellation was sent, else as emitted,
-                // using the cancel buffer if one exists, else the sale's base64.
-                if (!XML_CFe.Equals(string.Empty))
+                // using xmlCFeCanc if one exists, else the sale's xmlEmissao.
+                if (!base64CFe.Equals(string.Empty))
                 {
                     //GRAVA XML DO CUPOM (CANCELADO SE O CANCELAMENTO FOI ENVIADO)
-                    if (!item.GravaXmlSATAvulso(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), XML_CFe, chaveConsulta, numeroCFe, MAC, QrCode, (buffer.Equals(string.Empty)) ? base64 : buffer, numeroSessao.ToString(), cancelamentoEnviado ? "C" : "E", SetupCaixa.VG_IDSAT.ToString()))
+                    if (!ws.GravaXmlSATAvulso(segurancaClientes, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), base64CFe, dataHoraEmissao, chaveCFe, valorTotal, QrCode, (xmlCFeCanc.Equals(string.Empty)) ? xmlEmissao : xmlCFeCanc, numeroSessao.ToString(), cancelamentoEnviado ? "C" : "E", SetupCaixa.VG_IDSAT.ToString()))
                     {
                         //GRAVA CANCELAMENTO DO CUPOM FISCAL
                         if (!System.IO.Directory.Exists(string.Format("{0}\\XML\\", AppDomain.CurrentDomain.BaseDirectory)))
@@ -438,7 +435,7 @@ namespace Caixa5
 
                         // numeroSessao here is whichever session number was generated last, so the
                         // file name reflects the last SAT call made.
-                        System.IO.File.WriteAllText(string.Format("{0}\\XML\\{1}-{2}-{3}-{4}-{5}-{6}.xml", AppDomain.CurrentDomain.BaseDirectory, cancelamentoEnviado ? "C" : "E", SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), chaveConsulta, numeroSessao.ToString(), numeroCFe), XML_CFe);
+                        System.IO.File.WriteAllText(string.Format("{0}\\XML\\{1}-{2}-{3}-{4}-{5}-{6}.xml", AppDomain.CurrentDomain.BaseDirectory, cancelamentoEnviado ? "C" : "E", SetupCaixa.VG_IdFilial.ToString(), idNF.ToString(), dataHoraEmissao, numeroSessao.ToString(), chaveCFe), base64CFe);
                     }
                 }
 

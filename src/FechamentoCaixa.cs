@@ -28,10 +28,10 @@ namespace Caixa5
         private void FechamentoCaixa_Shown(object sender, EventArgs e)
         {
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-            SegurancaClientes s = new AutenticacaoWsCaixa().AutenticacaoWs();
+            SegurancaClientes seguranca = new AutenticacaoWsCaixa().AutenticacaoWs();
 
             // An IdCaixa of 0 means this user has no open session, so there is nothing to close.
-            Caixa caixa = ws.ConsultaCaixaAberto(s, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa);
+            Caixa caixa = ws.ConsultaCaixaAberto(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa);
             if (caixa.IdCaixa.Equals(0))
             {
                 MessageBox.Show("O movimento de caixa do seu usuário não está aberto!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -42,7 +42,7 @@ namespace Caixa5
             lblMovimento.Text = string.Format("Movimento de {0:dd/MM/yyyy} - Saldo inicial R$ {1:N2}", caixa.DataMovimento, caixa.SaldoInicial);
 
             // The totals of the open session by form of payment.
-            dgFechamento.DataSource = ws.ConsultaFechamentoCaixa(s, SetupCaixa.VG_stBase, SetupCaixa.VG_IdUsuarioCaixa, SetupCaixa.VG_IdFilial);
+            dgFechamento.DataSource = ws.ConsultaFechamentoCaixa(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdUsuarioCaixa, SetupCaixa.VG_IdFilial);
             dgFechamento.Columns["FormaPagamento"].HeaderText = "Forma de Pagamento";
             dgFechamento.Columns["FormaPagamento"].Width = 500;
             dgFechamento.Columns["Valor"].DefaultCellStyle.Format = "N2";
@@ -62,11 +62,11 @@ namespace Caixa5
                 return;
 
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-            SegurancaClientes s = new AutenticacaoWsCaixa().AutenticacaoWs();
+            SegurancaClientes seguranca = new AutenticacaoWsCaixa().AutenticacaoWs();
 
             // The reply holds the session still open for this user: 0 once it is closed. The
             // server message is always shown.
-            Caixa retorno = ws.ExecutaFechamentoCaixa(s, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa, dbTransferencia, dbMalote);
+            Caixa retorno = ws.ExecutaFechamentoCaixa(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa, dbTransferencia, dbMalote);
             SetupCaixa.VG_iIDFechamento = retorno.IdCaixa;
             MessageBox.Show(retorno.Mensagem, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 

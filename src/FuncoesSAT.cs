@@ -85,9 +85,9 @@ namespace Caixa5
         private int GeraNumeroSessao()
         {
             Random random = new Random();
-            int stNrSessao    = random.Next(999999);
+            int nrSessao    = random.Next(999999);
 
-            return stNrSessao;
+            return nrSessao;
         }
 
         /// <summary>

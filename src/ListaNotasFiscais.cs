@@ -90,14 +90,14 @@ namespace Caixa5
             }
 
             var cliente = new wsDadosCaixaSoapClient();
-            var segurancaws = new AutenticacaoWsCaixa();
-            var clienteWs = segurancaws.AutenticacaoWs();
+            var autenticacaoWsCaixa = new AutenticacaoWsCaixa();
+            var seguranca = autenticacaoWsCaixa.AutenticacaoWs();
 
-            DataTable dtNotasFiscais = new DataTable();
+            DataTable dtNotasFiscais;
             // Dates go as the picker text in dd/MM/yyyy. The number box goes as-is, even while
             // disabled; it starts empty. An empty VG_IDSAT becomes 0, and a non-numeric one makes
             // Int32.Parse throw.
-            dtNotasFiscais = cliente.ConsultaNotasFiscais(clienteWs, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, txtNotaFiscal.Text, status, dtpDe.Text, dtpAte.Text, SetupCaixa.VG_IDSAT == string.Empty ? 0 : Int32.Parse(SetupCaixa.VG_IDSAT));
+            dtNotasFiscais = cliente.ConsultaNotasFiscais(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, txtNotaFiscal.Text, status, dtpDe.Text, dtpAte.Text, SetupCaixa.VG_IDSAT == string.Empty ? 0 : Int32.Parse(SetupCaixa.VG_IDSAT));
 
             if (dtNotasFiscais == null)
             {

@@ -30,9 +30,9 @@ namespace Caixa5
         internal static DataView ConsultaMovimento(int idCaixa)
         {
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-            SegurancaClientes s = new AutenticacaoWsCaixa().AutenticacaoWs();
+            SegurancaClientes seguranca = new AutenticacaoWsCaixa().AutenticacaoWs();
 
-            DataTable dtMovimento = ws.RetornaMovimentoCaixa(s, SetupCaixa.VG_stBase, SetupCaixa.VG_IdUsuarioCaixa);
+            DataTable dtMovimento = ws.RetornaMovimentoCaixa(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdUsuarioCaixa);
             dtMovimento.DefaultView.RowFilter = "IdCaixa = " + idCaixa;
             return dtMovimento.DefaultView;
         }

@@ -44,9 +44,9 @@ namespace Caixa5
         private void CarregaRegistros()
         {
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-            SegurancaClientes s = new AutenticacaoWsCaixa().AutenticacaoWs();
+            SegurancaClientes seguranca = new AutenticacaoWsCaixa().AutenticacaoWs();
 
-            dgRegistros.DataSource = ws.ConsultaOperacoesCaixaManuais(s, SetupCaixa.VG_stBase)
+            dgRegistros.DataSource = ws.ConsultaOperacoesCaixaManuais(seguranca, SetupCaixa.VG_stBase)
                 .Where(r => r.IdCaixa.Equals(SetupCaixa.VG_iIDFechamento)).ToList();
             dgRegistros.Columns["IdCaixa"].Visible = false;
             dgRegistros.Columns["IdMovimento"].HeaderText = "Registro";
@@ -74,9 +74,9 @@ namespace Caixa5
             string stHistorico = txtHistorico.Text.Trim().Equals(string.Empty) ? cbbTipo.Text + " do Caixa" : txtHistorico.Text.Trim();
 
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-            SegurancaClientes s = new AutenticacaoWsCaixa().AutenticacaoWs();
+            SegurancaClientes seguranca = new AutenticacaoWsCaixa().AutenticacaoWs();
 
-            RetornoErro rt = ws.GravaRegistroManual(s, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, stOperacao, txtValor.Text.Replace(".", string.Empty), stOperacao + "0000", stHistorico, SetupCaixa.VG_IdUsuarioCaixa);
+            RetornoErro rt = ws.GravaRegistroManual(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, stOperacao, txtValor.Text.Replace(".", string.Empty), stOperacao + "0000", stHistorico, SetupCaixa.VG_IdUsuarioCaixa);
             if (!rt.stErro.Equals("00"))
             {
                 MessageBox.Show(rt.stMensagemRetorno, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -98,10 +98,10 @@ namespace Caixa5
                 return;
 
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-            SegurancaClientes s = new AutenticacaoWsCaixa().AutenticacaoWs();
+            SegurancaClientes seguranca = new AutenticacaoWsCaixa().AutenticacaoWs();
 
             // An empty reply means the entry was reversed; any other text is the reason it was not.
-            string stRetorno = ws.EstornaRegistroManual(s, SetupCaixa.VG_stBase, registro.IdMovimento.ToString());
+            string stRetorno = ws.EstornaRegistroManual(seguranca, SetupCaixa.VG_stBase, registro.IdMovimento.ToString());
             if (!stRetorno.Equals(string.Empty))
                 MessageBox.Show(stRetorno, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 

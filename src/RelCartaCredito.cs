@@ -34,10 +34,10 @@ namespace Caixa5
             }
 
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-            SegurancaClientes s = new AutenticacaoWsCaixa().AutenticacaoWs();
+            SegurancaClientes seguranca = new AutenticacaoWsCaixa().AutenticacaoWs();
 
             // An empty filter is not applied, so any one of the three finds the credit notes.
-            DataTable dtNCC = ws.ConsultaNCC(s, SetupCaixa.VG_stBase, txtNumero.Text.Trim(), txtPedido.Text.Trim(), txtCPF.Text.Trim());
+            DataTable dtNCC = ws.ConsultaNCC(seguranca, SetupCaixa.VG_stBase, txtNumero.Text.Trim(), txtPedido.Text.Trim(), txtCPF.Text.Trim());
             txtDetalhe.Text = string.Empty;
             dgNCC.DataSource = dtNCC;
             if (dtNCC.Rows.Count.Equals(0))
@@ -57,9 +57,9 @@ namespace Caixa5
                 return;
 
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-            SegurancaClientes s = new AutenticacaoWsCaixa().AutenticacaoWs();
+            SegurancaClientes seguranca = new AutenticacaoWsCaixa().AutenticacaoWs();
 
-            NCC ncc = ws.RetornaNCC(s, SetupCaixa.VG_stBase, dgNCC.CurrentRow.Cells["Numero"].Value.ToString());
+            NCC ncc = ws.RetornaNCC(seguranca, SetupCaixa.VG_stBase, dgNCC.CurrentRow.Cells["Numero"].Value.ToString());
             txtDetalhe.Text = string.Format("Carta de Crédito: {0}\r\nEmissão: {1:dd/MM/yyyy}\r\nPedido: {2}\r\nCliente: {3}\r\nCPF: {4}\r\nValor: R$ {5:N2}\r\nSituação: {6}",
                 ncc.Numero, ncc.DataEmissao, ncc.Pedido, ncc.Cliente, ncc.CPF, ncc.Valor, ncc.Situacao);
         }

@@ -28,11 +28,11 @@ namespace Caixa5
         private void btnImprimir_Click(object sender, EventArgs e)
         {
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-            SegurancaClientes s = new AutenticacaoWsCaixa().AutenticacaoWs();
+            SegurancaClientes seguranca = new AutenticacaoWsCaixa().AutenticacaoWs();
 
             // dtpData.Text follows the picker's CustomFormat, so the date is sent as dd/MM/yyyy.
             // The reply is the cashier's session of that day, 0 when there is none.
-            int idCaixa = ws.RetornaFechamentoPorData(s, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa, dtpData.Text);
+            int idCaixa = ws.RetornaFechamentoPorData(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa, dtpData.Text);
             if (idCaixa.Equals(0))
             {
                 MessageBox.Show("Não existe movimento de caixa do seu usuário na data informada!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);

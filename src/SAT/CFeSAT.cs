@@ -184,13 +184,13 @@ namespace Caixa5.SAT
         /// </summary>
         private static string ConverterToUTF8(string dados)
         {
-            byte[] strinUtf16 = Encoding.Unicode.GetBytes(dados);
-            byte[] utf8Striruf = Encoding.Convert(Encoding.Unicode, Encoding.UTF8, strinUtf16);
+            byte[] bytesUtf16 = Encoding.Unicode.GetBytes(dados);
+            byte[] bytesUtf8 = Encoding.Convert(Encoding.Unicode, Encoding.UTF8, bytesUtf16);
             // Encoding.Default is the ANSI code page, so the UTF-8 bytes are read back one byte
             // per char; an accented character becomes two chars whose ANSI marshaling yields the
             // original UTF-8 bytes.
-            string myString2 = Encoding.Default.GetString(utf8Striruf);
-            return myString2;
+            string dadosConvertidos = Encoding.Default.GetString(bytesUtf8);
+            return dadosConvertidos;
         }
     }
 }

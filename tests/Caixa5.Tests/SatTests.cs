@@ -41,11 +41,11 @@ namespace Caixa5.Tests
         /// <summary>
         /// The cancellation XML as DocFiscal.EmitirCFeSAT builds it.
         /// </summary>
-        private static string DadosCancelamento(string numeroCFe)
+        private static string DadosCancelamento(string chaveCFe)
         {
             return string.Format("<?xml version=\"1.0\" encoding=\"UTF-8\" ?><CFeCanc><infCFe chCanc=\"{0}\"><ide><CNPJ>{1}</CNPJ><signAC>{2}</signAC>" +
                                  "<numeroCaixa>001</numeroCaixa></ide><emit /><dest><CPF>12345678909</CPF></dest><total /><infAdic /></infCFe></CFeCanc>",
-                                 numeroCFe, SetupCaixa.VG_CNPJFilial, SetupCaixa.VG_SignAC);
+                                 chaveCFe, SetupCaixa.VG_CNPJFilial, SetupCaixa.VG_SignAC);
         }
 
         [Theory]
@@ -67,15 +67,15 @@ namespace Caixa5.Tests
             Assert.Equal(SetupCaixa.VG_NumeroSerieSAT, status[5]);
             Assert.Equal("06000", venda[1]);
             Assert.True(venda.Length >= 12);
-            string numeroCFe = venda[8];
-            Assert.Matches("^CFe" + codigoUF + @"\d{42}$", numeroCFe);
+            string chaveCFe = venda[8];
+            Assert.Matches("^CFe" + codigoUF + @"\d{42}$", chaveCFe);
             Assert.Equal("49.80", venda[9]);
             string cfe = Criptografia.Base64ToString(venda[6]);
-            Assert.Contains("<infCFe Id=\"" + numeroCFe + "\"", cfe);
-            Assert.Contains("<nCFe>" + numeroCFe.Substring(34, 6) + "</nCFe>", cfe); // what DocFiscal keeps in PonteiroCFe.txt
+            Assert.Contains("<infCFe Id=\"" + chaveCFe + "\"", cfe);
+            Assert.Contains("<nCFe>" + chaveCFe.Substring(34, 6) + "</nCFe>", cfe); // what DocFiscal keeps in PonteiroCFe.txt
             Assert.Contains("<vItem>49.80</vItem>", cfe);
             Assert.Contains("<vTroco>0.20</vTroco>", cfe);
-            Assert.StartsWith(numeroCFe.Substring(3) + "|", Criptografia.Base64ToString(venda[11]));
+            Assert.StartsWith(chaveCFe.Substring(3) + "|", Criptografia.Base64ToString(venda[11]));
             // The library of the state and brand answered the three calls.
             string log = File.ReadAllText(Dispositivo.Arquivo(biblioteca + ".log"));
             Assert.Contains("|" + sessao + "|", log);
@@ -87,16 +87,16 @@ namespace Caixa5.Tests
         {
             SetupCaixa.VG_UFFilial = "SP";
             int sessao = Sorteio.Next(100000, 900000);
-            string numeroCFe = CFeSAT.EnviaDadosVenda(sessao, DadosVenda()).Split('|')[8];
+            string chaveCFe = CFeSAT.EnviaDadosVenda(sessao, DadosVenda()).Split('|')[8];
 
-            string[] cancelamento = CFeSAT.CancelarUltimaVenda(sessao + 1, DadosCancelamento(numeroCFe), numeroCFe).Split('|');
-            string[] denovo = CFeSAT.CancelarUltimaVenda(sessao + 2, DadosCancelamento(numeroCFe), numeroCFe).Split('|');
+            string[] cancelamento = CFeSAT.CancelarUltimaVenda(sessao + 1, DadosCancelamento(chaveCFe), chaveCFe).Split('|');
+            string[] denovo = CFeSAT.CancelarUltimaVenda(sessao + 2, DadosCancelamento(chaveCFe), chaveCFe).Split('|');
 
             Assert.Equal("07000", cancelamento[1]);
             string cfeCanc = Criptografia.Base64ToString(cancelamento[6]);
-            Assert.Contains("chCanc=\"" + numeroCFe + "\"", cfeCanc);
+            Assert.Contains("chCanc=\"" + chaveCFe + "\"", cfeCanc);
             Assert.Contains("<vCFe>49.80</vCFe>", cfeCanc);
-            Assert.Equal(int.Parse(numeroCFe.Substring(34, 6)) + 1, int.Parse(cancelamento[8].Substring(34, 6)));
+            Assert.Equal(int.Parse(chaveCFe.Substring(34, 6)) + 1, int.Parse(cancelamento[8].Substring(34, 6)));
             Assert.Equal("07002", denovo[1]);
             Assert.Contains("já foi cancelado", denovo[3]);
         }
