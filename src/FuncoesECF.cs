@@ -60,8 +60,7 @@ namespace Caixa5
         private void btnExecutarSangria_Click(object sender, EventArgs e)
         {
             PafEcf p = new PafEcf();
-            string msg = string.Empty;
-            msg = p.VerificaGT();
+            string msg = p.VerificaGT();
             // Any non-empty message from VerificaGT blocks the operation. An empty string means it
             // goes ahead.
             if(!msg.Equals(string.Empty))
@@ -69,8 +68,7 @@ namespace Caixa5
                 MessageBox.Show(string.Format(msg), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            RetornoECF retorno = new RetornoECF();
-            retorno = MetodosECF.ECF_Ligado();
+            RetornoECF retorno = MetodosECF.ECF_Ligado();
             if(!retorno.ConfirmaComando)
             {
                 MessageBox.Show(string.Format(retorno.MsgRetorno), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -85,12 +83,11 @@ namespace Caixa5
             // withdrawal.
             if (SetupCaixa.VG_Online)
             {
-                RetornoErro rt = new RetornoErro();
                 // The web service record is written before the printer command. A non-"00" reply
                 // stops the operation before the printer is touched, but a printer failure below
                 // leaves this record in place. Dots are stripped first, so "1.234,56" is sent as
                 // "1234,56".
-                rt = ws.GravaRegistroManual(s, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, "SC", txtSangria.Text.Replace(".", string.Empty), "SC0000", "Sangria do Caixa via ECF", SetupCaixa.VG_IdUsuarioCaixa);
+                RetornoErro rt = ws.GravaRegistroManual(s, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, "SC", txtSangria.Text.Replace(".", string.Empty), "SC0000", "Sangria do Caixa via ECF", SetupCaixa.VG_IdUsuarioCaixa);
                 // "00" is the only reply code treated as success.
                 if (!rt.stErro.Equals("00"))
                 {
@@ -151,16 +148,14 @@ namespace Caixa5
         private void btnExecutarSuprimento_Click(object sender, EventArgs e)
         {
             PafEcf p = new PafEcf();
-            string msg = string.Empty;
-            msg = p.VerificaGT();
+            string msg = p.VerificaGT();
             if(!msg.Equals(string.Empty))
             {
                 MessageBox.Show(string.Format(msg), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
-            RetornoECF retorno = new RetornoECF();
-            retorno = MetodosECF.ECF_Ligado();
+            RetornoECF retorno = MetodosECF.ECF_Ligado();
             if(!retorno.ConfirmaComando)
             {
                 MessageBox.Show(string.Format(retorno.MsgRetorno), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -173,10 +168,9 @@ namespace Caixa5
 
             if (SetupCaixa.VG_Online)
             {
-                RetornoErro rt = new RetornoErro();
                 // Same order as the withdrawal: the web service record is written first, and a
                 // non-"00" reply stops the operation before the printer command.
-                rt = ws.GravaRegistroManual(s, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, "SP", txtSuprimento.Text.Replace(".", string.Empty), "SP0000", "Suprimento do Caixa via ECF", SetupCaixa.VG_IdUsuarioCaixa);
+                RetornoErro rt = ws.GravaRegistroManual(s, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, "SP", txtSuprimento.Text.Replace(".", string.Empty), "SP0000", "Suprimento do Caixa via ECF", SetupCaixa.VG_IdUsuarioCaixa);
                 if (!rt.stErro.Equals("00"))
                 {
                     MessageBox.Show(string.Format(rt.stMensagemRetorno), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -228,8 +222,7 @@ namespace Caixa5
         private void btnExecutarRZ_Click(object sender, EventArgs e)
         {
             PafEcf p = new PafEcf();
-            string msg = string.Empty;
-            msg = p.VerificaGT();
+            string msg = p.VerificaGT();
             if (!msg.Equals(string.Empty))
             {
                 MessageBox.Show(string.Format(msg), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -270,9 +263,8 @@ namespace Caixa5
 
             // Movement date read before the Z. It is compared with the date read after the Z to
             // detect a month change.
-            RetornoECF r = MetodosECF.ECF_DataMovimento();
-            RetornoECF retorno = new RetornoECF();
-            retorno = MetodosECF.ECF_ReducaoZ(string.Empty, string.Empty);
+            RetornoECF antesZ = MetodosECF.ECF_DataMovimento();
+            RetornoECF retorno = MetodosECF.ECF_ReducaoZ(string.Empty, string.Empty);
             if (!retorno.ConfirmaComando)
             {
                 MessageBox.Show(string.Format(retorno.MsgRetorno), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -296,12 +288,12 @@ namespace Caixa5
                     return;
                 }
 
-                if (SetupCaixa.VG_UFFilial == "TO" && r.ConfirmaComando && retorno.ConfirmaComando)
+                if (SetupCaixa.VG_UFFilial == "TO" && antesZ.ConfirmaComando && retorno.ConfirmaComando)
                 {
                     // A month change across the Z means the closed day ended the previous month.
                     // For example, month 3 before and month 4 after exports month 3 (the
                     // after-date minus one month).
-                    if (Convert.ToDateTime(r.DataHora).Month != Convert.ToDateTime(retorno.DataHora).Month)
+                    if (Convert.ToDateTime(antesZ.DataHora).Month != Convert.ToDateTime(retorno.DataHora).Month)
                     {
                         LMFReducaoZ(Convert.ToDateTime(retorno.DataHora).AddMonths(-1));
                     }
@@ -424,8 +416,7 @@ namespace Caixa5
                 lblStatusLeitura.Text = "Efetuando a leitura do dia: " + dtMemoria.ToShortDateString();
                 lblStatusLeitura.Visible = true;
                 Application.DoEvents();
-                RetornoECF retorno = new RetornoECF();
-                retorno = MetodosECF.ECF_LeMemoriaFiscal(dtMemoria.ToString());
+                RetornoECF retorno = MetodosECF.ECF_LeMemoriaFiscal(dtMemoria.ToString());
                 if(!retorno.ConfirmaComando)
                 {
                     MessageBox.Show(string.Format("Falha ao gerar o arquivo de memória fiscal do dia {0}. {1}", dtMemoria.ToShortDateString(), retorno.MsgRetorno), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -439,20 +430,20 @@ namespace Caixa5
                 }
 
                 System.IO.StreamReader arquivo = new System.IO.StreamReader(retorno.CaminhoArquivo);
-                var fileReader = new List<string>();
-                string teste;
-                while ((teste = arquivo.ReadLine()) != null)
+                var linhas = new List<string>();
+                string linha;
+                while ((linha = arquivo.ReadLine()) != null)
                 {
                     // Each character outside the allowed set becomes one space, so line lengths
                     // are kept. For example, a tab becomes a single space.
-                    fileReader.Add(System.Text.RegularExpressions.Regex.Replace(teste, "[^0-9a-zA-ZáéíóúàèìòùâêîôûãõçÀÁÉÍÓÚÂÊÔ*+.,;:?@#$%&()\\/\"| -]", " "));
+                    linhas.Add(System.Text.RegularExpressions.Regex.Replace(linha, "[^0-9a-zA-ZáéíóúàèìòùâêîôûãõçÀÁÉÍÓÚÂÊÔ*+.,;:?@#$%&()\\/\"| -]", " "));
                 }
                 arquivo.Close();
                 wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
                 AutenticacaoWsCaixa a = new AutenticacaoWsCaixa();
                 SegurancaClientes s = a.AutenticacaoWs();
 
-                ws.GravaMemoriaFiscal(s, SetupCaixa.VG_stBase, fileReader.ToArray(), SetupCaixa.VG_stNumeroSerie, SetupCaixa.VG_IdFilial, dtMemoria.ToShortDateString());
+                ws.GravaMemoriaFiscal(s, SetupCaixa.VG_stBase, linhas.ToArray(), SetupCaixa.VG_stNumeroSerie, SetupCaixa.VG_IdFilial, dtMemoria.ToShortDateString());
                 // The file is deleted only after the upload returns. If the upload throws, the
                 // file is kept.
                 System.IO.File.Delete(retorno.CaminhoArquivo);

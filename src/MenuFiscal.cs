@@ -130,7 +130,7 @@ namespace Caixa5
             // Set only after confirmation is asked for, but no switch in this form handles value
             // 1.
             iOperacao = 1;
-            RetornoECF retornoECF = new RetornoECF();
+            RetornoECF retornoECF;
 
             if (MessageBox.Show("Confirma a emissão da Leitura X?", "Atenção!", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == System.Windows.Forms.DialogResult.Yes)
             {
@@ -209,8 +209,7 @@ namespace Caixa5
             }
             PafEcf pf = new PafEcf();
 
-            String sRetorno = String.Empty;
-            sRetorno = pf.VerificaGT();
+            String sRetorno = pf.VerificaGT();
 
             // A non-empty reply from VerificaGT stops the report, and its text is shown to the
             // user.
@@ -377,8 +376,7 @@ namespace Caixa5
         {
             PafEcf Pf = new PafEcf();
 
-            String sRetorno = String.Empty;
-            sRetorno = Pf.VerificaGT();
+            String sRetorno = Pf.VerificaGT();
 
             if (!sRetorno.Equals(String.Empty))
             {
@@ -550,7 +548,7 @@ namespace Caixa5
 
         private void btnImprimir_Click(object sender, EventArgs e)
         {
-            RetornoECF retornoECF = new RetornoECF();
+            RetornoECF retornoECF;
             string sDe = String.Empty, sAte = String.Empty, sTipo = String.Empty;
             // D selects a range by date, C by COO and Z by CRZ. If no option is checked the type
             // stays empty.
@@ -600,14 +598,14 @@ namespace Caixa5
 
         private void btnArquivo_Click(object sender, EventArgs e)
         {
-            RetornoECF retornoECF = new RetornoECF();
+            RetornoECF retornoECF;
             string sDe = String.Empty, sAte = String.Empty, sTipo = String.Empty;
             // The service client and its authentication are created on every click, even for cases
             // that never call the service.
             wsDadosCaixaSoapClient DadosCaixa = new wsDadosCaixaSoapClient();
             AutenticacaoWsCaixa aut = new AutenticacaoWsCaixa();
             SegurancaClientes Seguranca = aut.AutenticacaoWs();
-            PafEcf AlteraLayoutExportador = new PafEcf();
+            PafEcf pafEcf = new PafEcf();
 
 
             if (rbData.Checked)
@@ -744,7 +742,7 @@ namespace Caixa5
 
                     // A comma is always appended, so "12,34" is sent as "12,34,". For a total
                     // stock file the box was cleared, so a lone "," is sent.
-                    sRetorno = AlteraLayoutExportador.RegistrosPAFECF(dtpDataDe.Text, dtpDataAte.Text, txtProdutos.Text + ",");
+                    sRetorno = pafEcf.RegistrosPAFECF(dtpDataDe.Text, dtpDataAte.Text, txtProdutos.Text + ",");
                     MessageBox.Show(sRetorno, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
                 case 11:
@@ -764,7 +762,7 @@ namespace Caixa5
                         return;
                     }
 
-                    System.DateTime dt_mesano = System.DateTime.Now;
+                    System.DateTime dt_mesano;
 
                     // This only checks the text. "01/" + "03/2024" is parsed under the current
                     // culture, the parsed value is not used afterwards, and the raw text is passed
@@ -774,7 +772,7 @@ namespace Caixa5
                         MessageBox.Show(String.Format(@"Informe o mês/ano!"), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
-                    sRetorno = AlteraLayoutExportador.GeraArquivoVendasPorCpfCnpj(edMesAno.Text, edCpfCnpj.Text);
+                    sRetorno = pafEcf.GeraArquivoVendasPorCpfCnpj(edMesAno.Text, edCpfCnpj.Text);
                     MessageBox.Show(sRetorno, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
             }

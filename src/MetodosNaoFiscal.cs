@@ -136,9 +136,9 @@ namespace Caixa5
                     case "Daruma":
                         // Daruma reads the receipt from the saved file while Sweda takes the XML
                         // string, so the temporary file is deleted only on the Daruma path.
-                        int returno = MetodosDarumaNaoFiscal.iImprimirCFe_SAT_Daruma(caminhoarqxml, "1");
+                        int iRetorno = MetodosDarumaNaoFiscal.iImprimirCFe_SAT_Daruma(caminhoarqxml, "1");
                         System.IO.File.Delete(caminhoarqxml);
-                        retorno = MetodosDarumaNaoFiscal.TrataRetorno(returno);
+                        retorno = MetodosDarumaNaoFiscal.TrataRetorno(iRetorno);
                         break;
                     default:
                         retorno = "Nenhuma impressora está configurada como padrão no Setup de impressoras não fiscais";

@@ -23,7 +23,7 @@ namespace Caixa5
         private string stCaminhoArquivo = string.Empty;
         private string stMsgRetorno = string.Empty;
         private string stMsgAviso = string.Empty;
-        private string stPouroPapel = string.Empty;
+        private string stPoucoPapel = string.Empty;
 
         /// <summary>
         /// Setters accept null, so the empty-string default holds only until a caller assigns null.
@@ -43,10 +43,10 @@ namespace Caixa5
         public string MsgRetorno { get { return stMsgRetorno; } set { stMsgRetorno = value; } }
         public string MsgAviso { get { return stMsgAviso; } set { stMsgAviso = value; } }
         /// <summary>
-        /// Reads and writes the field stPouroPapel; renaming one side without the other breaks this
+        /// Reads and writes the field stPoucoPapel; renaming one side without the other breaks this
         /// mapping.
         /// </summary>
-        public string PoucoPapel { get { return stPouroPapel; } set { stPouroPapel = value; } }
+        public string PoucoPapel { get { return stPoucoPapel; } set { stPoucoPapel = value; } }
 
     }
 }

@@ -32,10 +32,11 @@ namespace Caixa5
 
         private void btnArquivo_Click(object sender, EventArgs e)
         {
-            string resumo = string.Empty;
-            // The name ends with the current day, month, year, hour, minute and second, so each
-            // click writes a new file in the mfd folder under the application's base directory.
-            resumo = string.Format("{0}\\mfd\\INA0052015{1:ddMMyyyyhhmmss}.txt", AppDomain.CurrentDomain.BaseDirectory,DateTime.Now);
+            // The name ends with the current day, month, year, hour (12-hour clock), minute and
+            // second, in the mfd folder under the application's base directory; a click in the
+            // same second, or twelve hours apart on the same day, overwrites the earlier file.
+            string caminho = string.Format("{0}\\mfd\\INA0052015{1:ddMMyyyyhhmmss}.txt",
+                AppDomain.CurrentDomain.BaseDirectory,DateTime.Now);
 
             wsDadosCaixaSoapClient wsDados = new wsDadosCaixaSoapClient();
 
@@ -43,14 +44,14 @@ namespace Caixa5
 
             SegurancaClientes autenticacao = aWSCaixa.AutenticacaoWs();
 
-            string arquivo = string.Empty;
+            string mensagem = string.Empty;
 
             DataTable dtLinhasArquivo = new DataTable();
             if (rbSped.Checked)
             {
                 // Both dates are sent as the pickers show them, in dd/MM/yyyy.
                 dtLinhasArquivo = wsDados.SPED(autenticacao, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, dtpDataDe.Text, dtpDataAte.Text);
-                arquivo = string.Format("Arquivo SPED Fiscal {0} gerado com sucesso!", resumo);
+                mensagem = string.Format("Arquivo SPED Fiscal {0} gerado com sucesso!", caminho);
 
             }
             else if (rbSintegra.Checked)
@@ -58,17 +59,17 @@ namespace Caixa5
                 // Sintegra takes only the month and year of the start date, with no zero padding,
                 // so March gives "3/" and then the year. The end date is not sent.
                 dtLinhasArquivo = wsDados.Sintegra(autenticacao, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial,  string.Format("{0}/{1}", Convert.ToDateTime(dtpDataDe.Text).Month, Convert.ToDateTime(dtpDataDe.Text).Year));
-               arquivo = string.Format("Arquivo Sintegra {0} gerado com sucesso!", resumo);
+               mensagem = string.Format("Arquivo Sintegra {0} gerado com sucesso!", caminho);
             }
 
             if (dtLinhasArquivo == null)
             {
-                arquivo = string.Format("Não foi possível gerar o arquivo. Retorno nulo.", resumo);
-                MessageBox.Show(arquivo, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                mensagem = string.Format("Não foi possível gerar o arquivo. Retorno nulo.", caminho);
+                MessageBox.Show(mensagem, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
-            var sw = new StreamWriter(resumo);
+            var sw = new StreamWriter(caminho);
 
             foreach (DataRow drLinha in dtLinhasArquivo.Rows)
             {
@@ -79,9 +80,9 @@ namespace Caixa5
             sw.Close();
 
             // Signing comes after Close, so the signer sees the full file on disk.
-            MetodosECF.AssinaArquivo(resumo);
+            MetodosECF.AssinaArquivo(caminho);
 
-            MessageBox.Show(arquivo, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(mensagem, "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
   }
      

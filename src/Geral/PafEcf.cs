@@ -18,28 +18,28 @@ namespace Caixa5.Geral
     {
         public string RegistrosPAFECF(string stDataDe, string stDataAte, string stProdutos)
         {
-            string stCRO = "              ";
+            string stCnpjDesenvolvedora = "              ";
             string stISSQN = "              ";
             string stCodTribuProd = "              ";
             string stNomeEmpresa = "                                        ";
-            string stLoginCaixa = "                                        ";
+            string stNomeComercial = "                                        ";
             string stIM = "          ";
-            string stNomeCaixa = "                                ";
+            string stMD5ArqTexto = "                                ";
 
             #region Inicialização
 
             // The fields are padded with spaces and then cut, so the record keeps fixed widths: 40
-            // for the company and login and 10 for IM. stCRO and stNomeCaixa are taken without
-            // padding, so their width depends on what Brisania.paf holds.
+            // for the company and trade name and 10 for IM. stCnpjDesenvolvedora and stMD5ArqTexto
+            // are taken without padding, so their width depends on what Brisania.paf holds.
             if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + "Brisania.paf"))
             {
                 string[] Results = File.ReadAllLines(AppDomain.CurrentDomain.BaseDirectory + "Brisania.paf");
-                stCRO = Criptografia.Decriptar(Results[1]);
+                stCnpjDesenvolvedora = Criptografia.Decriptar(Results[1]);
                 stISSQN = "ISENTO        ";
                 stNomeEmpresa = (Criptografia.Decriptar(Results[3]) + stNomeEmpresa).Substring(0,40);
-                stLoginCaixa = (Criptografia.Decriptar(Results[10]) + stLoginCaixa).Substring(0, 40);
+                stNomeComercial = (Criptografia.Decriptar(Results[10]) + stNomeComercial).Substring(0, 40);
                 stIM = (Criptografia.Decriptar(Results[11]) + stIM).Substring(0, 10);
-                stNomeCaixa = Criptografia.Decriptar(Results[14]);
+                stMD5ArqTexto = Criptografia.Decriptar(Results[14]);
             }
 
             var Ws = new wsCaixa.wsDadosCaixaSoapClient();
@@ -48,8 +48,7 @@ namespace Caixa5.Geral
 
             #endregion
 
-            var dtArquivo = new DataTable();
-            dtArquivo = Ws.RegistrosPafECF(Seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdECF, stDataDe, stDataAte, stProdutos);
+            var dtArquivo = Ws.RegistrosPafECF(Seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdECF, stDataDe, stDataAte, stProdutos);
 
             if (dtArquivo != null && dtArquivo.Rows.Count > 0)
             {
@@ -67,7 +66,8 @@ namespace Caixa5.Geral
                     // characters throws on the Substring.
                     if (linha["linha"].ToString().Substring(0, 3).Equals("R01"))
                     {
-                        string stCompR01 = stCRO + stISSQN + stCodTribuProd + stNomeEmpresa + stLoginCaixa + stIM + stNomeCaixa;
+                        string stCompR01 = stCnpjDesenvolvedora + stISSQN + stCodTribuProd + stNomeEmpresa
+                            + stNomeComercial + stIM + stMD5ArqTexto;
                         objWriter.WriteLine(linha["linha"].ToString().Substring(0, 126) + stCompR01 + linha["linha"].ToString().Substring(290, 20));
                     }
                     else
@@ -93,8 +93,7 @@ namespace Caixa5.Geral
             {
                 if (SetupCaixa.VG_blEcfAtivo)
                 {
-                    var ecfGT = new RetornoECF();
-                    ecfGT = Caixa5.Geral.MetodosECF.ECF_GT();
+                    var ecfGT = Caixa5.Geral.MetodosECF.ECF_GT();
 
                     var ecfCRO = MetodosECF.ECF_NumeroCRO();
 
@@ -197,8 +196,7 @@ namespace Caixa5.Geral
                             }
                         }
 
-                        var ecfGT = new RetornoECF();
-                        ecfGT = Caixa5.Geral.MetodosECF.ECF_GT();
+                        var ecfGT = Caixa5.Geral.MetodosECF.ECF_GT();
 
                         // A failed GT read returns the printer's message. The same branch is taken
                         // when the GT read succeeded but this is not homologation, and that
@@ -263,16 +261,16 @@ namespace Caixa5.Geral
                 var WsDataSeguranca = new AutenticacaoWsCaixa();
                 var Seguranca = WsDataSeguranca.AutenticacaoWs();
 
-                var ws = Ws.InformacoesReducaoZ(Seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdECF, SetupCaixa.VG_IdFilial, stData);
+                var xmlReducaoZ = Ws.InformacoesReducaoZ(Seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdECF, SetupCaixa.VG_IdFilial, stData);
 
                 // The document is signed before it is checked with ValidarReducaoZ. The result of
                 // that check is not used, and the file is saved either way. Any exception,
                 // including a cancelled certificate choice, makes the method return false without
                 // saving.
-                var wsAssinada = this.AssinaArquivo(ws, "ReducaoZ");
+                var xmlAssinado = this.AssinaArquivo(xmlReducaoZ, "ReducaoZ");
 
                 var wsPafecf = new wsPAFECF_SC.RecepcaoSoapClient();
-                var resultado = wsPafecf.ValidarReducaoZ(true, true, wsAssinada);
+                var resultado = wsPafecf.ValidarReducaoZ(true, true, xmlAssinado);
 
                 if (!Directory.Exists(AppDomain.CurrentDomain.BaseDirectory + "\\mfd"))
                 {
@@ -286,7 +284,7 @@ namespace Caixa5.Geral
                     File.Delete(AppDomain.CurrentDomain.BaseDirectory + "\\mfd\\RZ-" + stData.Replace("/", "-") + "-P.xml");
                 }
                 
-                File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "\\mfd\\RZ-" + stData.Replace("/", "-") + "-P.xml", wsAssinada);
+                File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "\\mfd\\RZ-" + stData.Replace("/", "-") + "-P.xml", xmlAssinado);
 
                 return true;
             }
@@ -304,12 +302,12 @@ namespace Caixa5.Geral
                 var WsDataSeguranca = new AutenticacaoWsCaixa();
                 var Seguranca = WsDataSeguranca.AutenticacaoWs();
 
-                var ws = Ws.InformacoesEstoque(Seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, stDataInicial, stDataFinal);
+                var xmlEstoque = Ws.InformacoesEstoque(Seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, stDataInicial, stDataFinal);
 
-                var wsAssinada = this.AssinaArquivo(ws, "Estoque");
+                var xmlAssinado = this.AssinaArquivo(xmlEstoque, "Estoque");
 
                 var wsPafecf = new wsPAFECF_SC.RecepcaoSoapClient();
-                var resultado = wsPafecf.ValidarEstoque(true, true, wsAssinada);
+                var resultado = wsPafecf.ValidarEstoque(true, true, xmlAssinado);
 
                 if (!Directory.Exists(AppDomain.CurrentDomain.BaseDirectory + "\\mfd"))
                 {
@@ -324,7 +322,7 @@ namespace Caixa5.Geral
                     File.Delete(AppDomain.CurrentDomain.BaseDirectory + "\\mfd\\ES" + stDataFinal.Replace("/", "-") + "-P.xml");
                 }
 
-                File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "\\mfd\\ES-" + stDataFinal.Replace("/", "-") + "-P.xml", wsAssinada);
+                File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "\\mfd\\ES-" + stDataFinal.Replace("/", "-") + "-P.xml", xmlAssinado);
 
                 return true;
             }
@@ -458,7 +456,7 @@ namespace Caixa5.Geral
 
                     var arquivoCompactado = File.ReadAllBytes(stNomeArquivo.Replace(".xml", ".zip"));
 
-                    var nuReducao = wsPafecf.EnviarReducaoZ
+                    var xmlRetorno = wsPafecf.EnviarReducaoZ
                      (
                          SetupCaixa.VG_CNPJFilial,
                          Convert.ToDateTime(stNomeArquivo.Replace(AppDomain.CurrentDomain.BaseDirectory + "\\mfd\\", "").Replace("RZ-", "").Replace("-P", "").Replace("-", "/").Replace(".xml", ""))
@@ -466,7 +464,7 @@ namespace Caixa5.Geral
                      );
 
                     XmlDocument xmlDocEnvio = new XmlDocument();
-                    xmlDocEnvio.LoadXml(nuReducao);
+                    xmlDocEnvio.LoadXml(xmlRetorno);
 
                     foreach (XmlElement element in xmlDocEnvio.GetElementsByTagName("EstadoProcessamentoCodigo"))
                     {
@@ -487,7 +485,7 @@ namespace Caixa5.Geral
 
                             foreach (XmlElement recibo in xmlDocEnvio.GetElementsByTagName("Recibo"))
                             {
-                                File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "\\Recibos dos Arquivos com Informações da Redução Z do PAF-ECF\\" + recibo.InnerText + ".xml", nuReducao);
+                                File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "\\Recibos dos Arquivos com Informações da Redução Z do PAF-ECF\\" + recibo.InnerText + ".xml", xmlRetorno);
                             }
 
                             File.Delete(stNomeArquivo.Replace(".xml", ".zip"));
@@ -620,7 +618,7 @@ namespace Caixa5.Geral
                     // date below is one month later minus one day, 31/03/2024.
                     DateTime dtInicial = Convert.ToDateTime("01" + stNomeArquivo.Replace(AppDomain.CurrentDomain.BaseDirectory + "\\mfd\\", "").Replace("ES-", "").Replace("-P", "").Replace("-", "/").Replace(".xml", "").Substring(2, 8));
 
-                    var nuEstoque = wsPafecf.EnviarEstoque(
+                    var xmlRetorno = wsPafecf.EnviarEstoque(
                          SetupCaixa.VG_CNPJFilial,
                          dtInicial,
                          dtInicial.AddMonths(1).AddDays(-1),
@@ -628,7 +626,7 @@ namespace Caixa5.Geral
                      );
 
                     XmlDocument xmlDocEnvio = new XmlDocument();
-                    xmlDocEnvio.LoadXml(nuEstoque);
+                    xmlDocEnvio.LoadXml(xmlRetorno);
 
                     foreach (XmlElement element in xmlDocEnvio.GetElementsByTagName("EstadoProcessamentoCodigo"))
                     {
@@ -643,7 +641,7 @@ namespace Caixa5.Geral
 
                             foreach (XmlElement recibo in xmlDocEnvio.GetElementsByTagName("Recibo"))
                             {
-                                File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "\\Recibos dos Arquivos com Informações do Estoque Mensal do Estabelecimento\\" + recibo.InnerText + ".xml", nuEstoque); 
+                                File.WriteAllText(AppDomain.CurrentDomain.BaseDirectory + "\\Recibos dos Arquivos com Informações do Estoque Mensal do Estabelecimento\\" + recibo.InnerText + ".xml", xmlRetorno); 
                             }
 
                             File.Delete(stNomeArquivo.Replace(".xml", ".zip"));
@@ -743,13 +741,13 @@ namespace Caixa5.Geral
                 var WsDataSeguranca = new AutenticacaoWsCaixa();
                 var Seguranca = WsDataSeguranca.AutenticacaoWs();
 
-                var ws = Ws.VendasPorCpfCnpj(Seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, stMesAno, stCpfCnpj);
+                var vendas = Ws.VendasPorCpfCnpj(Seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, stMesAno, stCpfCnpj);
 
                 // DateTime.Now.ToString() depends on the culture, so the separators are stripped
                 // to keep the name valid as a path. Two calls within the same second produce the
                 // same name.
                 string stArquivos = AppDomain.CurrentDomain.BaseDirectory + "\\mfd\\VENDAS_CPFCNPJ_" + DateTime.Now.ToString().Replace("/", "").Replace(":", "").Replace(" ", "") + ".txt";
-                File.WriteAllText(stArquivos, ws);
+                File.WriteAllText(stArquivos, vendas);
 
                 MetodosECF.AssinaArquivo(stArquivos);
 
