@@ -304,7 +304,7 @@ namespace Caixa5
             }            
             AutenticacaoWsCaixa authCaixa = new AutenticacaoWsCaixa();
             SegurancaClientes Seguranca = authCaixa.AutenticacaoWs();
-            Pitzi garantiaPty = new Pitzi();
+            Pitzi garantiaPty;
             if(pedidoVenda != null)
             {               
                 garantiaPty = service.RetornaGarantiaPitzi(Seguranca, SetupCaixa.VG_stBase, pedidoVenda.IdPedido.ToString());
@@ -545,7 +545,7 @@ namespace Caixa5
         public bool ReimprimeComprovanteTefGerencial()
         {
             bool abriuGerencial = false;
-            RetornoECF retornoECF = new RetornoECF();
+            RetornoECF retornoECF;
 
             if (this.dadosSitef != null && this.dadosSitef.PrimeiraViaComprovante != null && this.dadosSitef.PrimeiraViaComprovante != string.Empty)
             {
@@ -589,7 +589,7 @@ namespace Caixa5
 
         public bool ReimprimeComprovanteTefArquivo()
         {
-            bool FezLeitura = true;
+            bool imprimeNovamente = true;
 
             if (File.Exists($"{AppDomain.CurrentDomain.BaseDirectory}{@"\Comprovantes\"}{"PrimeiraVia"}{@".txt"}"))
                 File.Delete($"{AppDomain.CurrentDomain.BaseDirectory}{@"\Comprovantes\"}{"PrimeiraVia"}{@".txt"}");
@@ -597,7 +597,7 @@ namespace Caixa5
             if (File.Exists($"{AppDomain.CurrentDomain.BaseDirectory}{@"\Comprovantes\"}{"SegundaVia"}{@".txt"}"))
                 File.Delete($"{AppDomain.CurrentDomain.BaseDirectory}{@"\Comprovantes\"}{"SegundaVia"}{@".txt"}");
 
-            while (FezLeitura)
+            while (imprimeNovamente)
             {
                 if (this.dadosSitef.PrimeiraViaComprovante != null || this.dadosSitef.PrimeiraViaComprovante != string.Empty)
                 {
@@ -624,7 +624,7 @@ namespace Caixa5
                         if (File.Exists($"{AppDomain.CurrentDomain.BaseDirectory}{@"\Comprovantes\"}{"PrimeiraVia"}{@".txt"}"))
                             File.Delete($"{AppDomain.CurrentDomain.BaseDirectory}{@"\Comprovantes\"}{"PrimeiraVia"}{@".txt"}");
 
-                        FezLeitura = true;
+                        imprimeNovamente = true;
                     }
                     else
                     {
@@ -641,10 +641,10 @@ namespace Caixa5
             return true;
         }
 
-        private void ConfirmaTransacaoTEF(int iConfirmacao, string dtDocumento, DateTime dtTransacao)
+        private void ConfirmaTransacaoTEF(int iConfirmacao, string stDocumento, DateTime dtTransacao)
         {
-            utilizaSitef.FinalizaSitef((short)iConfirmacao, dtDocumento, dtTransacao);
-            Funcoes.GravarLog($"Realizando o envio da Finalização do Sitef como {iConfirmacao}. Documento: {dtDocumento}", "Sitef");
+            utilizaSitef.FinalizaSitef((short)iConfirmacao, stDocumento, dtTransacao);
+            Funcoes.GravarLog($"Realizando o envio da Finalização do Sitef como {iConfirmacao}. Documento: {stDocumento}", "Sitef");
         }
 
         private bool CancelamentoBrisania()

@@ -68,7 +68,7 @@ namespace Caixa5
                     DataRow drProduto = dsProduto.Tables["produto"].Select(string.Format("referencia = 'RecGwCel{0}'", stValor.Replace(",00", ""))).First();
                     if (Convert.ToBoolean(drProduto["usaECF"]).Equals(true))
                     {
-                        RetornoECF localRetorno = new RetornoECF();
+                        RetornoECF localRetorno;
             
                         Funcoes.GravarLog("Abre cupom","Recarga TEF");
                         localRetorno = MetodosECF.ECF_AbreCupomFiscal(txtCpfCnpj.Text, string.Empty, string.Empty);
@@ -214,7 +214,7 @@ namespace Caixa5
         {
             bool localUsouRecibo = false;
 
-            RetornoECF localRetorno = new RetornoECF();
+            RetornoECF localRetorno;
 
             if (stPrimeiraViaComprovante != null && stPrimeiraViaComprovante != string.Empty)
             {
@@ -294,8 +294,8 @@ namespace Caixa5
             {
                 if (stPrimeiraViaComprovante != string.Empty)
                 {
-                    string[] s = (stPrimeiraViaComprovante + "\n" + stSegundaViaComprovante).Split('\n');
-                    System.IO.File.WriteAllLines(string.Format("{0}{1}{2}{3}", AppDomain.CurrentDomain.BaseDirectory, "\\Comprovantes\\", "PrimeiraVia", ".txt"), s);
+                    string[] linhas = (stPrimeiraViaComprovante + "\n" + stSegundaViaComprovante).Split('\n');
+                    System.IO.File.WriteAllLines(string.Format("{0}{1}{2}{3}", AppDomain.CurrentDomain.BaseDirectory, "\\Comprovantes\\", "PrimeiraVia", ".txt"), linhas);
 
                     Impressao localImpressao = new Impressao();
                     //Primeira Via

@@ -57,7 +57,7 @@ namespace Caixa5
             global::Caixa5.wsCaixa.SegurancaClientes seguranca = autenticacaoWsCaixa.AutenticacaoWs();
             try
             {
-                Representant_ordersRetorn_ retornopitzi = new Representant_ordersRetorn_();
+                Representant_ordersRetorn_ retornopitzi;
                 stConnString = wsDadosCaixa.ConnStr(seguranca, SetupCaixa.VG_stBase);
                 retornopitzi = wspitzi.AtivarGarantiaPitziPagamentoSite(stConnString, pitzi.UrlPitzi, pitzi.UserPitzi,
                            pitzi.PassPitzi, pedidoVenda.IdPedido.ToString(), pitzi.SerialGarantia);
@@ -104,7 +104,7 @@ namespace Caixa5
             if (!this.blAcessouWebSite) return;
             try
             {
-                Representant_ordersRetorn_ retornopitzi = new Representant_ordersRetorn_();
+                Representant_ordersRetorn_ retornopitzi;
                 // The same activation call is repeated after the user leaves the page, and its
                 // status tells whether payment finished there.
                 retornopitzi = wspitzi.AtivarGarantiaPitziPagamentoSite(stConnString, pitzi.UrlPitzi, pitzi.UserPitzi,
@@ -130,14 +130,14 @@ namespace Caixa5
                     blRecebimentoSucesso = true;
                     try
                     {
-                        String batatafrita = string.Format("{0}/service_terms/", pitzi.UrlPitzi);
-                        byte[] listaMD5 = wspitzi.visualizaTermoRepresentantOrder(retornopitzi.id.ToString(),batatafrita,pitzi.UserPitzi,pitzi.PassPitzi);
+                        String urlTermos = string.Format("{0}/service_terms/", pitzi.UrlPitzi);
+                        byte[] pdfTermo = wspitzi.visualizaTermoRepresentantOrder(retornopitzi.id.ToString(),urlTermos,pitzi.UserPitzi,pitzi.PassPitzi);
                         // An existing file is kept, so reopening the screen for the same order
                         // does not replace the first PDF. Order 123 gives PDF\TermoPitzi123.pdf
                         // under the application folder.
                         if (!File.Exists(String.Format("{0}\\{1}\\TermoPitzi{2}{3}", AppDomain.CurrentDomain.BaseDirectory, "PDF", this.pedidoVenda.IdPedido.ToString(), ".pdf")))
                         {
-                            File.WriteAllBytes(String.Format("{0}\\{1}\\TermoPitzi{2}{3}", AppDomain.CurrentDomain.BaseDirectory, "PDF", this.pedidoVenda.IdPedido.ToString(), ".pdf"), listaMD5);
+                            File.WriteAllBytes(String.Format("{0}\\{1}\\TermoPitzi{2}{3}", AppDomain.CurrentDomain.BaseDirectory, "PDF", this.pedidoVenda.IdPedido.ToString(), ".pdf"), pdfTermo);
                         }
                     }
                     catch(Exception)
@@ -165,7 +165,7 @@ namespace Caixa5
             // Status "2" marks the saved order as having this receipt.
             xmlAlteracaoStatus.SelectSingleNode("pedido/cabec").Attributes["status"].Value = "2";
 
-            XmlNode nodeFormaPagamento = xmlAlteracaoStatus.SelectSingleNode("/pedido/recebimentos");
+            XmlNode nodeRecebimentos = xmlAlteracaoStatus.SelectSingleNode("/pedido/recebimentos");
             XmlNode nodeReceCartao = xmlAlteracaoStatus.CreateElement("recebimento");
 
             // Attributes left without a value are written as empty strings.
@@ -224,7 +224,7 @@ namespace Caixa5
             nodeReceCartao.Attributes.Append(numeroCartaCredito);
             nodeReceCartao.Attributes.Append(controleTef);
             nodeReceCartao.Attributes.Append(pixOrder);
-            nodeFormaPagamento.AppendChild(nodeReceCartao);
+            nodeRecebimentos.AppendChild(nodeReceCartao);
 
             xmlAlteracaoStatus.Save(string.Format("{0}{1}{2}{3}", AppDomain.CurrentDomain.BaseDirectory, @"\Recebido\", this.pedidoVenda.NumeroPedido, ".xml"));
             Funcoes.GravarLog(String.Format("Pagamento em {0} efetuado", "WS Pitzi"), "Pagamento");

@@ -164,14 +164,14 @@ namespace Caixa5
             Byte[] baCupomFiscal = Encoding.ASCII.GetBytes(stCupomFiscal + "\0");
             // The timestamp is formatted as yyyyMMdd and HHmmss. For example, 5 March 2024
             // 14:07:09 gives "20240305" and "140709".
-            Byte[] baHorario = Encoding.ASCII.GetBytes(dtHorario.ToString("yyyyMMdd") + "\0");
-            Byte[] baDataFiscal = Encoding.ASCII.GetBytes(dtHorario.ToString("HHmmss") + "\0");
+            Byte[] baDataFiscal = Encoding.ASCII.GetBytes(dtHorario.ToString("yyyyMMdd") + "\0");
+            Byte[] baHorario = Encoding.ASCII.GetBytes(dtHorario.ToString("HHmmss") + "\0");
             Byte[] baOperador = Encoding.ASCII.GetBytes(stOperador + "\0");
             Byte[] baProdutos = Encoding.ASCII.GetBytes(stprodutos + "\0");
             Byte[] baParametros = Encoding.ASCII.GetBytes(parametros + "\0");
 
             // The date and time buffers are passed in the order the extern declares them.
-            int iRetorno = IniciaFuncaoSiTefInterativo(iFuncao, baValor, baCupomFiscal, baHorario, baDataFiscal, baOperador, baParametros, baProdutos);
+            int iRetorno = IniciaFuncaoSiTefInterativo(iFuncao, baValor, baCupomFiscal, baDataFiscal, baHorario, baOperador, baParametros, baProdutos);
             return iRetorno;
         }
 
@@ -354,13 +354,13 @@ namespace Caixa5
             //Converte de string para Byte Data e Hora
             stCupom += Convert.ToString('\0');
             string stDataTransacao = dtTransacao.ToString("yyyyMMdd");
-            string stDataTransacao2 = dtTransacao.ToString("HHmmss");
+            string stHoraTransacao = dtTransacao.ToString("HHmmss");
 
             Byte[] baCupom = Encoding.ASCII.GetBytes(stCupom);
             Byte[] baDataTransacao = Encoding.ASCII.GetBytes(stDataTransacao + "\0");
-            Byte[] baDataTransacao2 = Encoding.ASCII.GetBytes(stDataTransacao2 + "\0");
+            Byte[] baHoraTransacao = Encoding.ASCII.GetBytes(stHoraTransacao + "\0");
 
-            FinalizaFuncaoSiTefInterativo(iFinaliza, baCupom, baDataTransacao, baDataTransacao2, null);
+            FinalizaFuncaoSiTefInterativo(iFinaliza, baCupom, baDataTransacao, baHoraTransacao, null);
         }
 
         /// <summary>
