@@ -223,9 +223,9 @@ namespace Caixa5
         wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
         AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
         SegurancaClientes requisicao = autenticacao.AutenticacaoWs();
-        Pitzi pitzi = new Pitzi();
 
-        pitzi = ws.RetornaGarantiaPitzi(requisicao, SetupCaixa.VG_stBase, pedidoVenda.IdPedido.ToString());
+        Pitzi pitzi = ws.RetornaGarantiaPitzi(requisicao, SetupCaixa.VG_stBase,
+                                              pedidoVenda.IdPedido.ToString());
         bool blGarGenerali = ws.PedidoVendaGarantiaGenerali(requisicao, SetupCaixa.VG_stBase, pedidoVenda.IdPedido);
 
         if (pitzi.RecebimentoWebSite || blGarGenerali)
@@ -277,7 +277,7 @@ namespace Caixa5
       // session is undone.
       if (acaoScopeIniciada)
       {
-        acaoScope = 2;
+        acaoScope = (int)ScopeBase.eACAO_APL.CANCELAR;
         etapa = opcEtapa.AtualizaTEF;
         ConcluiTransacaoTEF(false);
       }
@@ -299,7 +299,7 @@ namespace Caixa5
       // Back resumes the pending collection with action 1 and no data.
       lstFuncoesTef.Items.Clear();
       DefineCampoColeta(camposColeta.Text, false);
-      acaoScope = 1;
+      acaoScope = (int)ScopeBase.eACAO_APL.ESTADO_ANTERIOR;
       etapa = opcEtapa.AtualizaTEF;
       ContinuaTransacaoTEF();
     }
@@ -398,11 +398,10 @@ namespace Caixa5
       byte bPPConected = 0;
       byte bPPEnabled = 0;
       byte bPPPortNr = 0;
-      byte bNota = 0;
+      byte bTipoCanal = 0;
       int iRet;
       string usbPP;
       bool bNet = true;
-      new ScopePPad();
 
       StringBuilder comPortNr = new StringBuilder(2);
 
@@ -420,11 +419,11 @@ namespace Caixa5
       if (bPPEnabled != 0)
         return true;
 
-      // bNota is 0 when the reported port is 0, and 1 otherwise.
+      // bTipoCanal is 0 when the reported port is 0, and 1 otherwise.
       if (bPPPortNr == 0)
-        bNota = 0;
+        bTipoCanal = 0;
       else
-        bNota = 1;
+        bTipoCanal = 1;
 
       if (bNet)
       {
@@ -439,7 +438,7 @@ namespace Caixa5
 
       //verifica se é necessário o app conectar no pinpad de forma segura
       if (bPPConected == 2)
-        iRet = ScopeApi.ScopePPOpenSecure(bNota, usbPP);
+        iRet = ScopeApi.ScopePPOpenSecure(bTipoCanal, usbPP);
       else //abrir PinPad normal
         iRet = ScopeApi.ScopePPOpen(bPPPortNr);
 
@@ -595,14 +594,14 @@ namespace Caixa5
       }
       else if (etapa == opcEtapa.EscolheOpcaoCarteiraVirtual)
       {
-        int tmpValue = -1;
-        if (!int.TryParse(txtCampoColeta.Text, out tmpValue))
+        int opcao;
+        if (!int.TryParse(txtCampoColeta.Text, out opcao))
         {
           ExibeMessageBoxOperador("Opção inválida!", MessageBoxIcon.Exclamation);
           DefineCampoColeta(camposColeta.Text, true);
           return;
         }
-        iOpcaoEscolhidaCarteiraVirtual = tmpValue;
+        iOpcaoEscolhidaCarteiraVirtual = opcao;
         if (iOpcaoEscolhidaCarteiraVirtual > opcoesCarteirasVirtuais.GetQtdProdutos() || iOpcaoEscolhidaCarteiraVirtual < 1)
         {
           ExibeMessageBoxOperador("Opção inválida!", MessageBoxIcon.Exclamation);
@@ -700,8 +699,8 @@ namespace Caixa5
 
     void ExecutaEscolhaMenuInicial()
     {
-      int tmpValue = -1;
-      if (!int.TryParse(txtCampoColeta.Text, out tmpValue))
+      int opcao;
+      if (!int.TryParse(txtCampoColeta.Text, out opcao))
       {
         ExibeMessageBoxOperador("Opção inválida!", MessageBoxIcon.Exclamation);
         DefineCampoColeta(camposColeta.Text, true);
@@ -711,7 +710,7 @@ namespace Caixa5
       // must be opcMenuTEF values (0–2), and these also set operacao.
       if (operacao == operacaoScope.RecebimentoVenda || operacao == operacaoScope.RecebimentoRecarga)
       {
-        if (!Enum.IsDefined(typeof(opcMenuRecebimento), tmpValue))
+        if (!Enum.IsDefined(typeof(opcMenuRecebimento), opcao))
         {
           ExibeMessageBoxOperador("Opção inválida!", MessageBoxIcon.Exclamation);
           DefineCampoColeta(camposColeta.Text, true);
@@ -720,14 +719,14 @@ namespace Caixa5
       }
       else
       {
-        if (!Enum.IsDefined(typeof(opcMenuTEF), tmpValue))
+        if (!Enum.IsDefined(typeof(opcMenuTEF), opcao))
         {
           ExibeMessageBoxOperador("Opção inválida!", MessageBoxIcon.Exclamation);
           DefineCampoColeta(camposColeta.Text, true);
           return;
         }
 
-        switch ((opcMenuTEF)tmpValue)
+        switch ((opcMenuTEF)opcao)
         {
           case opcMenuTEF.MNU_RECARGCEL:
             operacao = operacaoScope.Recarga;
@@ -744,64 +743,64 @@ namespace Caixa5
       if (operacao == operacaoScope.RecebimentoVenda)
       {
         // Cash (4) is defined in opcMenuRecebimento but not allowed for a sale.
-        if (tmpValue > 3)
+        if (opcao > (int)opcMenuRecebimento.MNU_CARTEIRAVIRTUAL)
         {
           ExibeMessageBoxOperador("Opção inválida!", MessageBoxIcon.Exclamation);
           DefineCampoColeta(camposColeta.Text, true);
           return;
         }
         // This is checked again here because the operator can type a number that the menu hid.
-        if (dadosScope.IParcelas > 1 && tmpValue != 1)
+        if (dadosScope.IParcelas > 1 && opcao != (int)opcMenuRecebimento.MNU_CREDITO)
         {
           ExibeMessageBoxOperador("Opção não permitida para a quantidade de parcelas informada!", MessageBoxIcon.Exclamation);
           DefineCampoColeta(camposColeta.Text, true);
           return;
         }
-        if ((opcMenuRecebimento)tmpValue == opcMenuRecebimento.MNU_CARTEIRAVIRTUAL)
+        if ((opcMenuRecebimento)opcao == opcMenuRecebimento.MNU_CARTEIRAVIRTUAL)
         {
           ExibeopcoesCarteirasVirtuais();
           DefineCampoColeta(camposColeta.Text, true);
           // The wallet choice is stored, but the transaction starts only after AcaoCampoColeta
           // validates the product number.
-          opcaoMenuRecebimento = (opcMenuRecebimento)tmpValue;
+          opcaoMenuRecebimento = (opcMenuRecebimento)opcao;
           return;
         }
-        opcaoMenuRecebimento = (opcMenuRecebimento)tmpValue;
+        opcaoMenuRecebimento = (opcMenuRecebimento)opcao;
       }
       else if (operacao == operacaoScope.RecebimentoRecarga)
       {
         // Cash, credit and debit must each be listed in VG_FormasGWCel. The wallet choice is not
         // checked against that list.
-        if ((tmpValue == (int)opcMenuRecebimento.MNU_DINHEIRO && !SetupCaixa.VG_FormasGWCel.Split(';').Contains("60")) ||
-            ((tmpValue == (int)opcMenuRecebimento.MNU_CREDITO && !SetupCaixa.VG_FormasGWCel.Split(';').Contains("63"))) ||
-            ((tmpValue == (int)opcMenuRecebimento.MNU_DEBITO && !SetupCaixa.VG_FormasGWCel.Split(';').Contains("62"))))
+        if ((opcao == (int)opcMenuRecebimento.MNU_DINHEIRO && !SetupCaixa.VG_FormasGWCel.Split(';').Contains("60")) ||
+            ((opcao == (int)opcMenuRecebimento.MNU_CREDITO && !SetupCaixa.VG_FormasGWCel.Split(';').Contains("63"))) ||
+            ((opcao == (int)opcMenuRecebimento.MNU_DEBITO && !SetupCaixa.VG_FormasGWCel.Split(';').Contains("62"))))
         {
           ExibeMessageBoxOperador("Opção inválida!", MessageBoxIcon.Exclamation);
           DefineCampoColeta(camposColeta.Text, true);
           return;
         }
-        if ((opcMenuRecebimento)tmpValue == opcMenuRecebimento.MNU_CARTEIRAVIRTUAL)
+        if ((opcMenuRecebimento)opcao == opcMenuRecebimento.MNU_CARTEIRAVIRTUAL)
         {
           ExibeopcoesCarteirasVirtuais();
           DefineCampoColeta(camposColeta.Text, true);
-          opcaoMenuRecebimento = (opcMenuRecebimento)tmpValue;
+          opcaoMenuRecebimento = (opcMenuRecebimento)opcao;
           return;
         }
         // Cash involves no card transaction. The recharge payment is concluded at once as
         // successful.
-        if ((opcMenuRecebimento)tmpValue == opcMenuRecebimento.MNU_DINHEIRO)
+        if ((opcMenuRecebimento)opcao == opcMenuRecebimento.MNU_DINHEIRO)
         {
-          opcaoMenuRecebimento = (opcMenuRecebimento)tmpValue;
+          opcaoMenuRecebimento = (opcMenuRecebimento)opcao;
           ConcluiTransacaoTEF(true);
           return;
         }
-        opcaoMenuRecebimento = (opcMenuRecebimento)tmpValue;
+        opcaoMenuRecebimento = (opcMenuRecebimento)opcao;
       }
       else if (operacao == operacaoScope.Cancelamento)
       {
         // A cancellation asks for the supervisor password and then the amount. Only after that
         // does ExecutaFuncao start it.
-        opcaoMenuTef = (opcMenuTEF)tmpValue;
+        opcaoMenuTef = (opcMenuTEF)opcao;
         ExibeTituloInformacao("Preencha os dados para prosseguir", "Informe o código do supervisor");
         etapa = opcEtapa.InformarCodigoSupervisor;
         lstFuncoesTef.Items.Clear();
@@ -810,7 +809,7 @@ namespace Caixa5
       }
       else
       {
-        opcaoMenuTef = (opcMenuTEF)tmpValue;
+        opcaoMenuTef = (opcMenuTEF)opcao;
       }
 
 
@@ -926,7 +925,7 @@ namespace Caixa5
         {
           // With acaoScope 0 the operator's text in buffer is sent. Any other action (1 from Back,
           // 3 from a failed dynamic menu) resumes with an empty buffer and size 0.
-          if (acaoScope == 0)
+          if (acaoScope == (int)ScopeBase.eACAO_APL.PROXIMO_ESTADO)
             iRet = ScopeApi.ScopeResumeParam(iRetornoScopeStatus, buffer, 4, (ScopeBase.eACAO_APL)acaoScope);
           else
             iRet = ScopeApi.ScopeResumeParam(iRetornoScopeStatus, new StringBuilder(""), 0, (ScopeBase.eACAO_APL)acaoScope);
@@ -966,7 +965,7 @@ namespace Caixa5
         }
 
         // The action is reset here so a Back or Cancel is sent only once.
-        acaoScope = 0;
+        acaoScope = (int)ScopeBase.eACAO_APL.PROXIMO_ESTADO;
         etapa = opcEtapa.ProcessoTEF;
         // While ScopeStatus returns RCS_TRN_EM_ANDAMENTO the loop sleeps 200 ms and polls again.
         // This blocks the UI thread, which is why ExibeTituloInformacao forces a repaint with
@@ -1236,14 +1235,14 @@ namespace Caixa5
       int iRC;
       byte ibCnfCanc = 0;
 
-      StringBuilder rqst = new System.Text.StringBuilder(1 * 1024);
+      StringBuilder cabec = new System.Text.StringBuilder(1 * 1024);
       StringBuilder via1 = new System.Text.StringBuilder(2 * 1024);
       StringBuilder via2 = new System.Text.StringBuilder(2 * 1024);
       StringBuilder reduzido = new System.Text.StringBuilder(2 * 1024);
 
-      // Each capacity is passed as the matching buffer size: 1 KB for the request, 2 KB for each
+      // Each capacity is passed as the matching buffer size: 1 KB for the header, 2 KB for each
       // receipt.
-      iRC = ScopeApi.ScopeGetCupomEx((ushort)rqst.Capacity, rqst,
+      iRC = ScopeApi.ScopeGetCupomEx((ushort)cabec.Capacity, cabec,
                                      (ushort)via1.Capacity, via1,
                                      (ushort)via2.Capacity, via2,
                                      (ushort)reduzido.Capacity, reduzido, ref ibCnfCanc);
@@ -1272,7 +1271,7 @@ namespace Caixa5
     {
       // Values up to 65535 are treated as return codes, not handles. The method then returns and
       // leaves the dadosScope fields unchanged.
-      int iRetRC = ScopeApi.ScopeObtemHandle(0);
+      int iRetRC = ScopeApi.ScopeObtemHandle(ScopeBase.HDL_TRANSACAO_ANTERIOR);
       if (iRetRC <= 65535)
       {
         ExibeMessageBoxOperador(string.Format("Erro ScopeObtemHandle, RC = 0x{0:X04}", iRetRC), MessageBoxIcon.Error);
@@ -1333,7 +1332,7 @@ namespace Caixa5
         hfieldsBuffer.Clear();
         // The return code of this second query is not checked. ControleTef takes whatever the
         // buffer holds afterwards.
-        iRetCampo = ScopeApi.ScopeObtemCampoExt(iRetRC, 2097152, 0, ':', hfieldsBuffer);
+        iRetCampo = ScopeApi.ScopeObtemCampoExt(iRetRC, ScopeBase.Numero_Controle, 0, ':', hfieldsBuffer);
         hfieldsArray = hfieldsBuffer.ToString().Split(':');
         dadosScope.ControleTef = (hfieldsArray.Length > 0) ? hfieldsArray[0] : "";
       }
@@ -1346,7 +1345,9 @@ namespace Caixa5
     void ObtemQRCode()
     {
       StringBuilder result = new StringBuilder(1 * 1024);
-      var retorno = ScopeApi.ScopeObtemCampoExt3(ScopeApi.ScopeObtemHandle(9), 0, 0, 0, 32, '\0', result);
+      var retorno = ScopeApi.ScopeObtemCampoExt3(
+        ScopeApi.ScopeObtemHandle(ScopeBase.HDL_TRANSACAO_EM_ANDAMENTO),
+        0, 0, 0, ScopeBase.String_QRCode, '\0', result);
       if (retorno != 0)
       {
         ExibeMessageBoxOperador(string.Format("ScopeObtemCampoExt3 retornou RC = [{0:X04}]", retorno), MessageBoxIcon.Error);
@@ -1398,7 +1399,7 @@ namespace Caixa5
 
         ExibeMessageBoxOperador(string.Format("ScopeMenuRecuperaItens retornou RC = [{0:X04}]", retorno), MessageBoxIcon.Error);
 
-        acaoScope = 3;
+        acaoScope = (int)ScopeBase.eACAO_APL.APL_ERRO;
         ScopeApi.ScopeResumeParam(iRetornoScopeStatus, buffer, 0, (ScopeBase.eACAO_APL)acaoScope);
       }
       finally
@@ -1443,13 +1444,13 @@ namespace Caixa5
     /// </summary>
     void ExibeListaValoresRecarga()
     {
-      int iRet = ScopeApi.ScopeObtemHandle(9);
-      StringBuilder szDadosCmd = new StringBuilder(6);
+      int iRet = ScopeApi.ScopeObtemHandle(ScopeBase.HDL_TRANSACAO_EM_ANDAMENTO);
+      StringBuilder szCodRede = new StringBuilder(6);
       ScopeRecarga.eREC_CEL_VALORES_MODELO iTipoModeloRec = ScopeRecarga.eREC_CEL_VALORES_MODELO.REC_CEL_VALORES_MODELO_2;
-      ScopeApi.ScopeObtemCampoExt(iRet, 4194304, 0, '\0', szDadosCmd);
-      // The command field must hold an integer or Convert throws. 90 selects values model 3;
+      ScopeApi.ScopeObtemCampoExt(iRet, ScopeBase.Cod_Rede, 0, '\0', szCodRede);
+      // The network code must hold an integer or Convert throws. 90 selects values model 3;
       // anything else uses model 2.
-      if (Convert.ToInt32(szDadosCmd.ToString()) == 90)
+      if (Convert.ToInt32(szCodRede.ToString()) == 90)
       {
         iTipoModeloRec = ScopeRecarga.eREC_CEL_VALORES_MODELO.REC_CEL_VALORES_MODELO_3;
       }
@@ -1532,7 +1533,6 @@ namespace Caixa5
     {
       try
       {
-        FormasPagamento forma = new FormasPagamento();
         // The file name is the branch padded to four digits followed by the date and time. For
         // example branch 7 gives "0007-…". hh is the 12-hour hour with no AM/PM marker.
         numeroPedidoRecarga = string.Format("{0:0000}-{1:ddMMyy-hhmmss}", SetupCaixa.VG_IdFilial, DateTime.Now);
@@ -1630,13 +1630,13 @@ namespace Caixa5
           ExibeMessageBoxOperador("Não foi localizado o xml do pedido de recarga. A transação será extornada.", MessageBoxIcon.Exclamation);
         }
 
-        FormasPagamento formaPagamento = new FormasPagamento();
+        FormasPagamento formaPagamento;
         Funcoes.GravarLog(string.Format("Atualiza Pagamento XML Recarga - {0}", numeroPedidoRecarga), "Recarga Scope");
 
         XmlDocument xmlRecarga = new XmlDocument();
         xmlRecarga.Load(PathCompletoArquivo);
           
-        XmlAttribute xaPedidoRecargaStatus = (XmlAttribute)xmlRecarga.SelectSingleNode("Pedido/pedidoRecarga").Attributes["status"];
+        XmlAttribute xaPedidoRecargaStatus = xmlRecarga.SelectSingleNode("Pedido/pedidoRecarga").Attributes["status"];
 
         // The status is written by enum name: AguardandoPagamento, then PagamentoAprovado, then
         // PagamentoConfirmado.
@@ -1777,7 +1777,7 @@ namespace Caixa5
       Funcoes.GravarLog(string.Format("Atualiza Pagamento XML Recarga - {0} - Status: {1}", numeroPedidoRecarga, statusPedidoRecarga.PagamentoConfirmado.ToString()), "Recarga Scope");
       XmlDocument xmlRecarga = new XmlDocument();
       xmlRecarga.Load(PathCompletoArquivo);
-      XmlAttribute xaPedidoRecargaStatus = (XmlAttribute)xmlRecarga.SelectSingleNode("Pedido/pedidoRecarga").Attributes["status"];
+      XmlAttribute xaPedidoRecargaStatus = xmlRecarga.SelectSingleNode("Pedido/pedidoRecarga").Attributes["status"];
       xaPedidoRecargaStatus.Value = statusPedidoRecarga.PagamentoConfirmado.ToString();
       xmlRecarga.Save(PathCompletoArquivo);
     }
@@ -1954,10 +1954,10 @@ namespace Caixa5
           ScopeApi.ScopePPMMFileDelete(szFileNamePP);
         }
         catch { }
-        int exibicao = ScopeApi.ScopePPMMFileLoad(ref stPPMMFS);
-        if (exibicao != 0)
+        int iRet = ScopeApi.ScopePPMMFileLoad(ref stPPMMFS);
+        if (iRet != 0)
         {
-          ExibeMessageBoxOperador("Não foi possível enviar o qrcode para o pinpad. Falha na chamada da função ScopePPMMFileLoad. iRet: " + exibicao.ToString(), MessageBoxIcon.Error);
+          ExibeMessageBoxOperador("Não foi possível enviar o qrcode para o pinpad. Falha na chamada da função ScopePPMMFileLoad. iRet: " + iRet.ToString(), MessageBoxIcon.Error);
           return;
         }
 
