@@ -165,15 +165,15 @@ namespace Caixa5
             return true;
         }
 
-        private void ThreadBaixaXML()
+        private void BaixaXmlLogin()
         {
             //Consulta dos dados de login no Brisania
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
             XmlDocument xmlDadosLogin = new XmlDocument();
             xmlDadosLogin.XmlResolver = null;
-            AutenticacaoWsCaixa aut = new AutenticacaoWsCaixa();
-            SegurancaClientes xmlAuth = aut.AutenticacaoWs();
-            xmlDadosLogin.LoadXml(ws.AcessoCaixa(xmlAuth, SetupCaixa.VG_stBase, txtUsuario.Text, txtSenha.Text, System.Diagnostics.FileVersionInfo.GetVersionInfo(AppDomain.CurrentDomain.BaseDirectory + "Caixa5.exe").FileVersion).OuterXml);
+            AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
+            SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
+            xmlDadosLogin.LoadXml(ws.AcessoCaixa(seguranca, SetupCaixa.VG_stBase, txtUsuario.Text, txtSenha.Text, System.Diagnostics.FileVersionInfo.GetVersionInfo(AppDomain.CurrentDomain.BaseDirectory + "Caixa5.exe").FileVersion).OuterXml);
             xmlDadosLogin.Save(AppDomain.CurrentDomain.BaseDirectory + @"\Diversos\Login.xml");
         }
 
@@ -190,7 +190,7 @@ namespace Caixa5
                     return;
                 }
 
-                ThreadBaixaXML();
+                BaixaXmlLogin();
 
                 dsLogin.Clear();
 
@@ -378,9 +378,9 @@ namespace Caixa5
                         ImportaXmlsSAT();
 
                         wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-                        AutenticacaoWsCaixa aut = new AutenticacaoWsCaixa();
-                        SegurancaClientes xmlAuth = aut.AutenticacaoWs();
-                        SetupCaixa.VG_MarcaImpressoraNaoFiscal = ws.RetornaSetupImpressoraNaoFiscal(xmlAuth, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial);
+                        AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
+                        SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
+                        SetupCaixa.VG_MarcaImpressoraNaoFiscal = ws.RetornaSetupImpressoraNaoFiscal(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial);
 
                         int retorno = 0;
 
@@ -591,9 +591,9 @@ namespace Caixa5
 
                             if ((linha != null) && ln.ToLower().Contains("transacoesdesabilitadas"))
                             {
-                                var tranAdicHabDes = ln.ToLower().Replace("transacoesdesabilitadas=", "").Split(';');
+                                var tranDesabilitadas = ln.ToLower().Replace("transacoesdesabilitadas=", "").Split(';');
                                 ln = "TransacoesDesabilitadas=";
-                                foreach (string opcao in tranAdicHabDes)
+                                foreach (string opcao in tranDesabilitadas)
                                 {
                                     if (!opcao.Equals(""))
                                     {
@@ -641,12 +641,12 @@ namespace Caixa5
 
                     File.Delete(string.Format(@"{0}\Clisitef.ini", AppDomain.CurrentDomain.BaseDirectory));
 
-                    using (StreamWriter line = new StreamWriter(string.Format(@"{0}\Clisitef.ini",
+                    using (StreamWriter escritor = new StreamWriter(string.Format(@"{0}\Clisitef.ini",
                         AppDomain.CurrentDomain.BaseDirectory), true))
                     {
                         foreach (string linha in linhas)
                         {
-                            line.WriteLine(linha);
+                            escritor.WriteLine(linha);
                         }
                     }
                 }
@@ -803,9 +803,9 @@ namespace Caixa5
                     ImportaXmlsSAT();
 
                     wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-                    AutenticacaoWsCaixa aut = new AutenticacaoWsCaixa();
-                    SegurancaClientes xmlAuth = aut.AutenticacaoWs();
-                    SetupCaixa.VG_MarcaImpressoraNaoFiscal = ws.RetornaSetupImpressoraNaoFiscal(xmlAuth, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial);
+                    AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
+                    SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
+                    SetupCaixa.VG_MarcaImpressoraNaoFiscal = ws.RetornaSetupImpressoraNaoFiscal(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial);
 
                     //abre porta de comunicação com a impressora não fiscal.
                     if (!SetupCaixa.VG_MarcaImpressoraNaoFiscal.Equals(string.Empty))
@@ -873,8 +873,8 @@ namespace Caixa5
             if (System.IO.File.Exists(AppDomain.CurrentDomain.BaseDirectory + "EcfInativo.txt"))
                 return true;
 
-            Thread thrDadosReducao = new Thread(ThreadECF);
-            thrDadosReducao.Start();
+            Thread thrTesteECF = new Thread(ThreadECF);
+            thrTesteECF.Start();
 
             ImageAnimator.Animate(pbProcessando.Image, OnFrameChanged);
 
@@ -883,7 +883,7 @@ namespace Caixa5
             pnProcessando.Visible = true;
             pnProcessando.BringToFront();
             pbProcessando.Visible = true;
-            while (!thrDadosReducao.Join(50))
+            while (!thrTesteECF.Join(50))
             {
                 Application.DoEvents();
             }
@@ -917,13 +917,9 @@ namespace Caixa5
                     TrataQuedaSistema();
                 }
 
-                RetornoECF retorno = new RetornoECF();
-
-                string retAbreSerial = string.Empty;
-
                 blImpressoraOk = false;
 
-                retAbreSerial = MetodosECF.ECF_AbrePortaSerial();
+                string retAbreSerial = MetodosECF.ECF_AbrePortaSerial();
 
                 if (!retAbreSerial.Equals("S"))
                 {
@@ -936,7 +932,7 @@ namespace Caixa5
                     return;
                 }
 
-                retorno = MetodosECF.ECF_Ligado();
+                RetornoECF retorno = MetodosECF.ECF_Ligado();
 
                 if (retorno.ConfirmaComando.Equals(false))
                 {
@@ -1216,8 +1212,8 @@ namespace Caixa5
         private void TrataQuedaSistema()
         {
             wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-            AutenticacaoWsCaixa aut = new AutenticacaoWsCaixa();
-            SegurancaClientes xmlAuth = aut.AutenticacaoWs();
+            AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
+            SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
             RetornoECF retorno = new RetornoECF();
             try
             {
@@ -1241,7 +1237,7 @@ namespace Caixa5
                         continue;
                     }
 
-                    var dtCons = ws.ConsultaPedidosRecebidos(xmlAuth, SetupCaixa.VG_stBase, ds.Tables["cabec"].Rows[0]["numero"].ToString(), "", SetupCaixa.VG_IdFilial, "", "");
+                    var dtCons = ws.ConsultaPedidosRecebidos(seguranca, SetupCaixa.VG_stBase, ds.Tables["cabec"].Rows[0]["numero"].ToString(), "", SetupCaixa.VG_IdFilial, "", "");
                     if (ds.Tables["cabec"].Rows[0]["status"].Equals("4") || (dtCons != null && dtCons.Rows.Count > 0))
                     {
                         if (SetupCaixa.VG_blTefAtivo && ds.Tables.Contains("recebimento"))
@@ -1301,7 +1297,7 @@ namespace Caixa5
                                 retorno = MetodosECF.ECF_CancelaCupomFiscal();
                                 if (SetupCaixa.VG_Homologacao)
                                 {
-                                    ws.GravaCancelamentoR4(xmlAuth, SetupCaixa.VG_stBase, SetupCaixa.VG_stNumeroSerie, coo);
+                                    ws.GravaCancelamentoR4(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_stNumeroSerie, coo);
                                 }
                             }
 
@@ -1326,7 +1322,7 @@ namespace Caixa5
                                 {
                                     var pix = new ELNELORPix(dr["pixOrder"].ToString());
 
-                                    pix.SendMessage = delegate (string msg, int milisec)
+                                    pix.SendMessage = delegate (string msg, int progress)
                                     {
                                         this.Invoke(new Action(() =>
                                         {
@@ -1377,7 +1373,7 @@ namespace Caixa5
                                     {
                                         long idPedido = long.Parse(ds.Tables["cabec"].Rows[0]["idPedido"].ToString());
 
-                                        var retCanTef = ws.CancelamentoRecebimentoTEF(xmlAuth, SetupCaixa.VG_stBase,
+                                        var retCanTef = ws.CancelamentoRecebimentoTEF(seguranca, SetupCaixa.VG_stBase,
                                             dr["nsuHostCartao"].ToString(), SetupCaixa.VG_IdFilial, idPedido,
                                             SetupCaixa.VG_IdUsuarioCaixa, dr["controleTef"].ToString());
                                         Funcoes.GravarLog(string.Format("Cancelamento Recebimento TEF BD: {0}.", retCanTef),
@@ -1487,8 +1483,8 @@ namespace Caixa5
                 foreach (var file in di.GetFiles("*"))
                 {
                     wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-                    AutenticacaoWsCaixa aut = new AutenticacaoWsCaixa();
-                    SegurancaClientes xmlAuth = aut.AutenticacaoWs();
+                    AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
+                    SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
 
                     StreamReader sr = file.OpenText();
 
@@ -1505,7 +1501,7 @@ namespace Caixa5
 
                     sr.Close();
 
-                    if (ws.GravaXmlSATAvulso(xmlAuth, SetupCaixa.VG_stBase, ccfi, chassi, xml, chaveAcesso, idEcf, "0",
+                    if (ws.GravaXmlSATAvulso(seguranca, SetupCaixa.VG_stBase, ccfi, chassi, xml, chaveAcesso, idEcf, "0",
                         string.Empty, convertido, tipoXml, cnpj, SetupCaixa.VG_IDSAT))
                     {
                         file.Delete();
@@ -1546,9 +1542,9 @@ namespace Caixa5
                 }
 
             }
-            catch (Exception pooEx)
+            catch (Exception ex)
             {
-                MessageBox.Show("Erro no método ConsultaComunicacao: " + pooEx.Message, @"Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Erro no método ConsultaComunicacao: " + ex.Message, @"Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
 
@@ -1583,9 +1579,9 @@ namespace Caixa5
                 }
 
             }
-            catch (Exception pooEx)
+            catch (Exception ex)
             {
-                MessageBox.Show("Erro no método ConsultaStatusOperacional: " + pooEx.Message, @"Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("Erro no método ConsultaStatusOperacional: " + ex.Message, @"Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return false;
             }
 
@@ -1599,7 +1595,7 @@ namespace Caixa5
 
             if (SetupCaixa.VG_Online)
             {
-                ThreadBaixaXmls();
+                BaixaXmlsConfiguracao();
             }
 
 
@@ -1733,7 +1729,7 @@ namespace Caixa5
             return true;
         }
 
-        private void ThreadBaixaXmls()
+        private void BaixaXmlsConfiguracao()
         {
             if (Funcoes.TestaConexaoInternet())
             {
@@ -1741,16 +1737,16 @@ namespace Caixa5
                 xmlDoc.XmlResolver = null;
                 xmlDoc.Load(string.Format("{0}{1}", AppDomain.CurrentDomain.BaseDirectory, @"\Inicializacao.xml"));
                 var ws = new wsDadosCaixaSoapClient();
-                AutenticacaoWsCaixa aut = new AutenticacaoWsCaixa();
-                SegurancaClientes xmlAuth = aut.AutenticacaoWs();
+                AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
+                SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
 
                 var retornoCampos = new XmlDocument();
                 retornoCampos.XmlResolver = null;
-                retornoCampos.LoadXml(ws.RetornaDadosCampos(xmlAuth, SetupCaixa.VG_stBase, SetupCaixa.VG_IdECF, SetupCaixa.VG_IdFilial).OuterXml);
+                retornoCampos.LoadXml(ws.RetornaDadosCampos(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdECF, SetupCaixa.VG_IdFilial).OuterXml);
                 retornoCampos.Save(AppDomain.CurrentDomain.BaseDirectory + @"\Diversos\Configuracoes.xml");
 
 
-                foreach (var forma in ws.ConsultaFormaPagamentoOutros(xmlAuth, SetupCaixa.VG_stBase, SetupCaixa.VG_IdECF).ToList())
+                foreach (var forma in ws.ConsultaFormaPagamentoOutros(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdECF).ToList())
                 {
                     var outras = new FormasPagamento();
                     outras.IdForma = forma.IdForma;
@@ -1777,13 +1773,11 @@ namespace Caixa5
                         try
                         {
                             MetodosECF.ECF_LeituraX();
-                            var ret = new RetornoECF();
-
-                            ret = MetodosECF.ECF_DataHora();
+                            var ret = MetodosECF.ECF_DataHora();
 
                             var dao = new wsDadosCaixaSoapClient();
 
-                            dao.GeraMercadoriasHomologacao(xmlAuth, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial,
+                            dao.GeraMercadoriasHomologacao(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial,
                                     SetupCaixa.VG_IdECF, Convert.ToDateTime(ret.DataHora));
                         }
                         catch
@@ -1794,12 +1788,12 @@ namespace Caixa5
 
                     var produtos = new XmlDocument();
                     produtos.XmlResolver = null;
-                    produtos.LoadXml(ws.ProdutosEstoque(xmlAuth, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial).OuterXml);
+                    produtos.LoadXml(ws.ProdutosEstoque(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial).OuterXml);
                     produtos.Save(AppDomain.CurrentDomain.BaseDirectory + @"\Diversos\Produtos.xml");
 
                     var produtosEqui = new XmlDocument();
                     produtosEqui.XmlResolver = null;
-                    produtosEqui.LoadXml(ws.ProdutosEquivalentes(xmlAuth, SetupCaixa.VG_stBase).OuterXml);
+                    produtosEqui.LoadXml(ws.ProdutosEquivalentes(seguranca, SetupCaixa.VG_stBase).OuterXml);
                     produtosEqui.Save(AppDomain.CurrentDomain.BaseDirectory + @"\Diversos\Equivalentes.xml");
 
                     xmlDoc.SelectSingleNode(@"setupCliente/dadosCliente").Attributes["sincronizacao"].Value = string.Format("{0:dd-MM-yyyy}", DateTime.Now);
@@ -1841,11 +1835,11 @@ namespace Caixa5
             if (SetupCaixa.VG_UFFilial == "CE" && SetupCaixa.VG_SAT)
             {
                 wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-                AutenticacaoWsCaixa aut = new AutenticacaoWsCaixa();
-                SegurancaClientes xmlAuth = aut.AutenticacaoWs();
+                AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
+                SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
 
                 SetupCaixa.VG_LstPOS = (from x in
-                                            (from x in ws.ConsultaSetupPOS(xmlAuth, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial).ToList() select x)
+                                            (from x in ws.ConsultaSetupPOS(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial).ToList() select x)
                                         select new Geral.SetupPOS(x.NumeroSerie, x.CodigoEstabelecimento, x.Adquirente)).ToList();
             }
         }
@@ -1858,8 +1852,7 @@ namespace Caixa5
         {
             PafEcf pafEcf = new PafEcf();
 
-            RetornoECF retorno = new RetornoECF();
-            retorno = MetodosECF.ECF_ReducaoZ(string.Empty, string.Empty);
+            RetornoECF retorno = MetodosECF.ECF_ReducaoZ(string.Empty, string.Empty);
             if (!retorno.ConfirmaComando)
             {
                 MessageBox.Show(string.Format(retorno.MsgRetorno), @"Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -1918,8 +1911,7 @@ namespace Caixa5
         {
             try
             {
-                RetornoECF retorno = new RetornoECF();
-                retorno = MetodosECF.ECF_LeMemoriaFiscal(dtMemoria.ToString());
+                RetornoECF retorno = MetodosECF.ECF_LeMemoriaFiscal(dtMemoria.ToString());
 
                 if (retorno.ConfirmaComando.Equals(false))
                 {
@@ -1945,9 +1937,9 @@ namespace Caixa5
                 leitorArquivo.Close();
 
                 wsDadosCaixaSoapClient ws = new wsDadosCaixaSoapClient();
-                AutenticacaoWsCaixa aut = new AutenticacaoWsCaixa();
-                SegurancaClientes xmlAuth = aut.AutenticacaoWs();
-                ws.GravaMemoriaFiscal(xmlAuth, SetupCaixa.VG_stBase, listaImpressao.ToArray(), SetupCaixa.VG_stNumeroSerie, SetupCaixa.VG_IdFilial, dtMemoria.ToShortDateString());
+                AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
+                SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
+                ws.GravaMemoriaFiscal(seguranca, SetupCaixa.VG_stBase, listaImpressao.ToArray(), SetupCaixa.VG_stNumeroSerie, SetupCaixa.VG_IdFilial, dtMemoria.ToShortDateString());
 
                 dtMemoria = dtMemoria.AddDays(1);
                 File.Delete(retorno.CaminhoArquivo);
@@ -1975,14 +1967,14 @@ namespace Caixa5
                     if (Convert.ToDateTime(drPedido["dataPedido"].ToString()).Date < data.Date)
                     {
                         var ws = new wsDadosCaixaSoapClient();
-                        AutenticacaoWsCaixa aut = new AutenticacaoWsCaixa();
-                        SegurancaClientes xmlAuth = aut.AutenticacaoWs();
-                        var dtCupomFiscal = ws.CupomFiscalZ(xmlAuth, SetupCaixa.VG_stBase, Convert.ToInt32(drPedido["idPedido"]));
+                        AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
+                        SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
+                        var dtCupomFiscal = ws.CupomFiscalZ(seguranca, SetupCaixa.VG_stBase, Convert.ToInt32(drPedido["idPedido"]));
                         if (dtCupomFiscal != null && dtCupomFiscal.Rows.Count > 0)
                         {
                             var cupomFiscal = new CupomFiscalGenerico();
                             cupomFiscal.EmiteCancelaCupom(dtCupomFiscal);
-                            ws.ExcluiPedido(xmlAuth, SetupCaixa.VG_stBase, Convert.ToInt32(drPedido["idPedido"]), SetupCaixa.VG_IdUsuarioCaixa);
+                            ws.ExcluiPedido(seguranca, SetupCaixa.VG_stBase, Convert.ToInt32(drPedido["idPedido"]), SetupCaixa.VG_IdUsuarioCaixa);
                             dtPedidos.Rows.Remove(drPedido);
                             i--;
                         }

@@ -54,10 +54,9 @@ namespace Caixa5
             }
 
             PafEcf pafEcf = new PafEcf();
-            string stRet = string.Empty;
 
             // A non-empty GT message is only a warning, and the receipt flow continues after it.
-            stRet = pafEcf.VerificaGT();
+            string stRet = pafEcf.VerificaGT();
             if (!stRet.Equals(string.Empty))
             {
                 MessageBox.Show(string.Format(stRet), "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -146,13 +145,13 @@ namespace Caixa5
                 Funcoes.EnviaPedidosCaixaWS();
                 Funcoes.EnviaBlocoRCaixaWS();
 
-                Caixa fCaixaAberto = new Caixa();
                 Caixa5.wsCaixa.wsDadosCaixaSoapClient dados = new wsDadosCaixaSoapClient();
 
                 AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
                 SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
 
-                fCaixaAberto = dados.ConsultaCaixaAberto(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa);
+                Caixa fCaixaAberto = dados.ConsultaCaixaAberto(seguranca, SetupCaixa.VG_stBase,
+                    SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa);
                 SetupCaixa.VG_dbSaldoInicial = fCaixaAberto.SaldoInicial;
                 SetupCaixa.VG_iIDFechamento = fCaixaAberto.IdCaixa;
             }
@@ -204,9 +203,7 @@ namespace Caixa5
                     //Existe leitura pendente, executa comando da leitura
                     DateTime dtRetorno = Convert.ToDateTime(stRetornoVerificacao.Substring(52, 10));
 
-                    RetornoECF retornoComando = new RetornoECF();
-
-                    retornoComando = MetodosECF.ECF_LeMemoriaFiscal(dtRetorno.ToShortDateString());
+                    RetornoECF retornoComando = MetodosECF.ECF_LeMemoriaFiscal(dtRetorno.ToShortDateString());
 
                     // A failed command and a missing output file both stop the opening with the
                     // same message.
@@ -277,13 +274,13 @@ namespace Caixa5
             // opens with no session check.
             if (SetupCaixa.VG_Online && Funcoes.TestaConexaoInternet())
             {
-                Caixa fCaixaAberto = new Caixa();
                 wsDadosCaixaSoapClient dados = new wsDadosCaixaSoapClient();
 
                 AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
                 SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
 
-                fCaixaAberto = dados.ConsultaCaixaAberto(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa);
+                Caixa fCaixaAberto = dados.ConsultaCaixaAberto(seguranca, SetupCaixa.VG_stBase,
+                    SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa);
 
                 // An IdCaixa of 0 means this user has no open session.
                 if (fCaixaAberto.IdCaixa.Equals(0))
@@ -597,13 +594,13 @@ namespace Caixa5
                 // rejected just below.
                 if(SetupCaixa.VG_Online && Funcoes.TestaConexaoInternet()){
 
-                    Caixa fCaixaAberto = new Caixa();
                     wsDadosCaixaSoapClient dados = new wsDadosCaixaSoapClient();
 
                     AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
                     SegurancaClientes seguranca = autenticacao.AutenticacaoWs();
 
-                    fCaixaAberto = dados.ConsultaCaixaAberto(seguranca, SetupCaixa.VG_stBase, SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa);
+                    Caixa fCaixaAberto = dados.ConsultaCaixaAberto(seguranca, SetupCaixa.VG_stBase,
+                        SetupCaixa.VG_IdFilial, SetupCaixa.VG_IdUsuarioCaixa);
 
                     if (fCaixaAberto.IdCaixa.Equals(0))
                     {
@@ -779,12 +776,12 @@ namespace Caixa5
                     // closes, whatever the operator did in it. Callers then abort their own
                     // action, and the operator must pick the menu again.
                     MessageBox.Show("Existem recargas feitas no TEF que não estão registradas no Brisania. Conclua o lançamento das recargas!", "Atenção!", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    RecargasPendentes pPedido = new RecargasPendentes();
-                    pPedido.Location = new Point(Location.X + 200, Location.Y + 73);
-                    pPedido.StartPosition = FormStartPosition.Manual;
+                    RecargasPendentes pRecargasPendentes = new RecargasPendentes();
+                    pRecargasPendentes.Location = new Point(Location.X + 200, Location.Y + 73);
+                    pRecargasPendentes.StartPosition = FormStartPosition.Manual;
                     AlteraCorMenu(recargaManualToolStripMenuItem, true);
-                    pPedido.ShowDialog();
-                    pPedido.Dispose();
+                    pRecargasPendentes.ShowDialog();
+                    pRecargasPendentes.Dispose();
                     AlteraCorMenu(recargaManualToolStripMenuItem, false);
                     return true;
                 }

@@ -66,7 +66,7 @@ namespace Caixa5
 
             // The handler is attached before the instance check and file read, so an exception
             // thrown from here on is logged.
-            AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(MyHandler);
+            AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(GravaExcecao);
 
             // IMPEDE QUE O PROGRAMA SEJA INICIADO MAIS DE UMA VEZ
             if (Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 1)
@@ -153,7 +153,7 @@ namespace Caixa5
                 }
             }
         }
-        static void MyHandler(object sender, UnhandledExceptionEventArgs args)
+        static void GravaExcecao(object sender, UnhandledExceptionEventArgs args)
         {
 
             Exception e = (Exception)args.ExceptionObject;

@@ -18,7 +18,7 @@ namespace Caixa5.Geral
                     System.Windows.Forms.Application.DoEvents();
                     System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
-                    wsCaixa.wsDadosCaixaSoapClient c = new Caixa5.wsCaixa.wsDadosCaixaSoapClient();
+                    wsCaixa.wsDadosCaixaSoapClient ws = new Caixa5.wsCaixa.wsDadosCaixaSoapClient();
 
                     string[] tags = new string[0];
                     if (System.IO.File.Exists("tags.txt"))
@@ -32,14 +32,14 @@ namespace Caixa5.Geral
                         codigo = System.IO.File.ReadAllText("Caixa5.exe.update");
                     }
 
-                    int codigoversao = GerarCodigoVersao(c.ConsultaUltimaVersao(), tags);
+                    int codigoversao = GerarCodigoVersao(ws.ConsultaUltimaVersao(), tags);
 
                     if (object.Equals(codigo, codigoversao))
                     {
                         return false;
                     }
 
-                    wsCaixa.DownloadRepository repo = c.ConsultaAtualizacaoCompleta();
+                    wsCaixa.DownloadRepository repo = ws.ConsultaAtualizacaoCompleta();
                    
                     List<wsCaixa.UpdateFileInfo> downloadList = repo.Files.AsParallel().Where(x =>
                     {
@@ -327,8 +327,8 @@ namespace Caixa5.Geral
         {
             Caixa5.wsCaixa.wsDadosCaixaSoapClient conexaoOnline = new Caixa5.wsCaixa.wsDadosCaixaSoapClient();
 
-            AutenticacaoWsCaixa a = new AutenticacaoWsCaixa();
-            Caixa5.wsCaixa.SegurancaClientes confAutenticacao = a.AutenticacaoWs();
+            AutenticacaoWsCaixa autenticacao = new AutenticacaoWsCaixa();
+            Caixa5.wsCaixa.SegurancaClientes confAutenticacao = autenticacao.AutenticacaoWs();
 
             Caixa5.wsCaixa.R4 registroR4 = new Caixa5.wsCaixa.R4();
 
@@ -348,8 +348,8 @@ namespace Caixa5.Geral
                             registroR4.NumeroUsuario = "01";
                             registroR4.ContadorDocumento = ret.CCF;
                             registroR4.COO = ret.COO;
-                            RetornoECF x = MetodosECF.ECF_DataHora();
-                            registroR4.DataEmissao = x.DataHora.Substring(0, 10).Replace("/", "");
+                            RetornoECF dataHoraECF = MetodosECF.ECF_DataHora();
+                            registroR4.DataEmissao = dataHoraECF.DataHora.Substring(0, 10).Replace("/", "");
                             registroR4.DataEmissao = registroR4.DataEmissao.Substring(4, 4) + registroR4.DataEmissao.Substring(2, 2) + registroR4.DataEmissao.Substring(0, 2);
                             registroR4.SubTotal = string.Format("{0}", Convert.ToDecimal(string.Format("{0:0,00}", dtCupom.Select("Header = 4").CopyToDataTable().Rows[0]["ValorFormaPagamento"]))).ToString().Replace(",", "");
                             registroR4.Desconto = "0000000000000";
@@ -371,7 +371,7 @@ namespace Caixa5.Geral
                                 registroR4.CPF = string.Format("{0:00000000000000}", long.Parse(dr["CPF"].ToString())).ToString();
                             }
 
-                            conexaoOnline.GravaRegistroR4(confAutenticacao, SetupCaixa.VG_stBase, registroR4, SetupCaixa.VG_IdFilial.ToString(), x.DataHora.Substring(0, 10));
+                            conexaoOnline.GravaRegistroR4(confAutenticacao, SetupCaixa.VG_stBase, registroR4, SetupCaixa.VG_IdFilial.ToString(), dataHoraECF.DataHora.Substring(0, 10));
 
                         }
                         break;
@@ -401,8 +401,8 @@ namespace Caixa5.Geral
                             registroR5.QtdCancelada = "0000000";
                             registroR5.ValorCancelado = "0";
                             registroR5.CancelamentoAcrescimo = "0000000000000";
-                            RetornoECF y = MetodosECF.ECF_DataHora();
-                            conexaoOnline.GravaRegistroR5(confAutenticacao, SetupCaixa.VG_stBase, registroR5, y.DataHora.Substring(0, 10));
+                            RetornoECF dataHoraECF = MetodosECF.ECF_DataHora();
+                            conexaoOnline.GravaRegistroR5(confAutenticacao, SetupCaixa.VG_stBase, registroR5, dataHoraECF.DataHora.Substring(0, 10));
                         }
 
                         iSeqCupom++;
@@ -424,8 +424,8 @@ namespace Caixa5.Geral
                             registroR7.GNF = "000000";
                             registroR7.MeioPagamento = dr["FormaPagamento"].ToString();
                             registroR7.ValorPagamento = string.Format("{0}", Convert.ToDecimal(dr["ValorFormaPagamento"].ToString())).ToString().Replace(",", ".");
-                            RetornoECF y = MetodosECF.ECF_DataHora();
-                            conexaoOnline.GravaRegistroR7(confAutenticacao, SetupCaixa.VG_stBase, registroR7, y.DataHora.Substring(0, 10));
+                            RetornoECF dataHoraECF = MetodosECF.ECF_DataHora();
+                            conexaoOnline.GravaRegistroR7(confAutenticacao, SetupCaixa.VG_stBase, registroR7, dataHoraECF.DataHora.Substring(0, 10));
                         }
                         break;
                     case "5"://Finalização                        
@@ -439,8 +439,8 @@ namespace Caixa5.Geral
 
             conexaoOnline.GravaCancelamentoR4(confAutenticacao, SetupCaixa.VG_stBase, SetupCaixa.VG_stNumeroSerie, registroR4.COO);
 
-            Caixa5.Geral.PafEcf coo = new Caixa5.Geral.PafEcf();
-            coo.AtualizaGT();
+            Caixa5.Geral.PafEcf pafEcf = new Caixa5.Geral.PafEcf();
+            pafEcf.AtualizaGT();
             MetodosECF.ECF_CancelaCupomFiscal();
         }
 
@@ -504,8 +504,8 @@ namespace Caixa5.Geral
                 }
             }
 
-            Caixa5.Geral.PafEcf coo = new Caixa5.Geral.PafEcf();
-            coo.AtualizaGT();
+            Caixa5.Geral.PafEcf pafEcf = new Caixa5.Geral.PafEcf();
+            pafEcf.AtualizaGT();
             return string.Empty;
         }
     }

@@ -156,13 +156,13 @@ namespace Caixa5.Geral
     /// </summary>
     public class Financeiras
     {
-        int st_id;
+        int i_id;
         String st_descricao;
 
         public int id
         {
-            get { return st_id; }
-            set { st_id = value; }
+            get { return i_id; }
+            set { i_id = value; }
         }
         public string descricao
         {
@@ -177,7 +177,7 @@ namespace Caixa5.Geral
     public class FinanceirasPlanos
     {
         int i_idFin;
-        int st_id;
+        int i_id;
         Int32 i_Parcelas;
         String st_descricao;
 
@@ -188,8 +188,8 @@ namespace Caixa5.Geral
         }
         public int id
         {
-            get { return st_id; }
-            set { st_id = value; }
+            get { return i_id; }
+            set { i_id = value; }
         }
 
         public int Parcelas

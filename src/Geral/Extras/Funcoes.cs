@@ -214,7 +214,7 @@ namespace Caixa5.Geral.Extras
 
             int[] digitos, soma, resultado;
             int nrDig;
-            string ftmt;
+            string pesosCnpj;
             bool[] cpfcnpjOk;
             string[] numDigitados, numComparar;
 
@@ -243,7 +243,7 @@ namespace Caixa5.Geral.Extras
 
             if (cpfcnpj.Length == 14)
             {
-                ftmt = "6543298765432";
+                pesosCnpj = "6543298765432";
                 digitos = new int[14];
                 soma = new int[2];
                 resultado = new int[2];
@@ -251,7 +251,7 @@ namespace Caixa5.Geral.Extras
                 for (nrDig = 0; nrDig <= 1; nrDig++)
                 {
                     soma[nrDig] = 0;
-                    for (int i = 0; i <= (11 + nrDig); i++) soma[nrDig] = soma[nrDig] + (digitos[i] * Convert.ToInt32(ftmt.Substring((i + 1) - nrDig, 1)));
+                    for (int i = 0; i <= (11 + nrDig); i++) soma[nrDig] = soma[nrDig] + (digitos[i] * Convert.ToInt32(pesosCnpj.Substring((i + 1) - nrDig, 1)));
                     resultado[nrDig] = (soma[nrDig] * 10) % 11;
                     if (resultado[nrDig] == 10) resultado[nrDig] = 0;
                 }
