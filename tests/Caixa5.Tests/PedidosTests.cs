@@ -102,6 +102,15 @@ namespace Caixa5.Tests
 
         static string ArquivoRecebido(string numero) => Path.Combine(Pasta, "Recebido", numero + ".xml");
 
+        /// <summary>The operator's answers to EfetuaPagamentoScope for a credit sale: card and CVV.</summary>
+        static Func<Form, DialogResult> CreditoNoScope() => Conduz<EfetuaPagamentoScope>(tef =>
+        {
+            Operador.Menu(tef, "btnEmitir");
+            Operador.Digita(tef, "txtCampoColeta", "1");
+            Operador.Digita(tef, "txtCampoColeta", "4111111111111111");
+            Operador.Digita(tef, "txtCampoColeta", "123");
+        });
+
         [Fact]
         public void RecebimentoEmDinheiroGravaOPedidoEApagaOArquivo()
         {
@@ -227,14 +236,7 @@ namespace Caixa5.Tests
             SetupCaixa.VG_stIntegracaoTef = IntegracaoTef.Scope;
             ScopeBase.TrataQuedaEnergia(false);
             string numero = NovoPedido("CARREG-USB", 1);
-            var operacao = Conduz<EfetuaPagamentoScope>(tef =>
-            {
-                Operador.Menu(tef, "btnEmitir");
-                Operador.Digita(tef, "txtCampoColeta", "1");
-                Operador.Digita(tef, "txtCampoColeta", "4111111111111111");
-                Operador.Digita(tef, "txtCampoColeta", "123");
-            });
-            using (var dialogos = new Dialogos(operacao))
+            using (var dialogos = new Dialogos(CreditoNoScope()))
             using (var form = Abre(new PesquisaPedido()))
             {
                 SelecionaLinha(Controle<DataGridView>(form, "dgPedidos"), "numeroPedido", numero);
@@ -312,13 +314,7 @@ namespace Caixa5.Tests
             SetupCaixa.VG_stIntegracaoTef = IntegracaoTef.Scope;
             ScopeBase.TrataQuedaEnergia(false);
             string numero = NovoPedido("CARREG-USB", 1);
-            using (var dialogos = new Dialogos(Conduz<EfetuaPagamentoScope>(tef =>
-            {
-                Operador.Menu(tef, "btnEmitir");
-                Operador.Digita(tef, "txtCampoColeta", "1");
-                Operador.Digita(tef, "txtCampoColeta", "4111111111111111");
-                Operador.Digita(tef, "txtCampoColeta", "123");
-            })))
+            using (var dialogos = new Dialogos(CreditoNoScope()))
             using (var form = Abre(new PesquisaPedido()))
             {
                 SelecionaLinha(Controle<DataGridView>(form, "dgPedidos"), "numeroPedido", numero);
