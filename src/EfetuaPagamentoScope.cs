@@ -1176,6 +1176,9 @@ namespace Caixa5
             emiteCupom.StartPosition = FormStartPosition.Manual;
             emiteCupom.ShowDialog();
             emiteCupom.Dispose();
+            // The confirmed XML stays in RecargaPendente for EmiteCupomRecarga or RecargasPendentes
+            // to record, so the reset below must not delete it.
+            numeroPedidoRecarga = string.Empty;
             Close();
           }
           else
@@ -2006,7 +2009,8 @@ namespace Caixa5
 
       if (operacao == operacaoScope.Recarga || operacao == operacaoScope.RecebimentoRecarga)
       {
-        // A pending recharge XML is deleted whenever the form resets during a recharge flow.
+        // A pending recharge XML is deleted whenever the form resets during a recharge flow, unless
+        // its payment was confirmed (numeroPedidoRecarga is then already empty).
         if (!string.IsNullOrEmpty(numeroPedidoRecarga))
         {
           if (File.Exists(string.Format("{1}{0}.xml", numeroPedidoRecarga, directory_recarga)))

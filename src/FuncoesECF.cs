@@ -275,7 +275,6 @@ namespace Caixa5
             // After the Z the printer reports the new movement date. That date selects which day
             // of fiscal memory is uploaded.
             retorno = MetodosECF.ECF_DataMovimento();
-            GravaMemoriaFiscal(Convert.ToDateTime(retorno.DataHora));
 
             try
             {
@@ -287,6 +286,8 @@ namespace Caixa5
                     Caixa5.Geral.Extras.Funcoes.GravarLog(string.Format("Falha no método ECF_DataMovimento. {0}", retorno.MsgRetorno), "Redução Z");
                     return;
                 }
+
+                GravaMemoriaFiscal(Convert.ToDateTime(retorno.DataHora));
 
                 if (SetupCaixa.VG_UFFilial == "TO" && antesZ.ConfirmaComando && retorno.ConfirmaComando)
                 {

@@ -182,6 +182,8 @@ namespace Caixa5.Tests
                 Assert.Equal("7", xml.SelectSingleNode("Pedido/recebimento").Attributes["idFormaPagamento"].Value);
                 Assert.Contains("OPERADORA C (11) 987654321", dados.PrimeiraViaComprovante);
                 Assert.True(form.IsDisposed);
+                // The confirmed recharge stays pending until the back office records it.
+                Assert.Single(System.IO.Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory + "RecargaPendente", "*.xml"));
             }
         }
     }
